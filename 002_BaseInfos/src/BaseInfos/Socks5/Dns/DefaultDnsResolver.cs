@@ -19,7 +19,7 @@ namespace BaseInfos.Socks5.Dns
             try
             {
                 // Takes the first address of any family, so the result may be IPv6.
-                ip = Dns.GetHostAddresses(hostname).FirstOrDefault();
+                ip = System.Net.Dns.GetHostAddresses(hostname).FirstOrDefault();
             }
             catch (SocketException)
             {

@@ -1,0 +1,39 @@
+using System;
+using System.IO;
+
+namespace TelsaLix
+{
+    public class Utils
+    {
+        /// <summary>
+        /// 秒级时间戳（UTC）
+        /// </summary>
+        public static long GetTimestampS()
+        {
+            return DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+        }
+
+        /// <summary>
+        /// 程序目录；给出 dir 时返回（并建好）其下的子目录，再给出 file 时返回其中的文件路径
+        /// </summary>
+        public static string GetCurrentAppPath(string dir = null, string file = null)
+        {
+            return SubPath(AppDomain.CurrentDomain.BaseDirectory, dir, file);
+        }
+
+        /// <summary>
+        /// 我的文档下本程序的目录，用法同 GetCurrentAppPath
+        /// </summary>
+        public static string GetMyDocumentPath(string dir = null, string file = null)
+        {
+            return SubPath(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "TelsaLix"), dir, file);
+        }
+
+        private static string SubPath(string root, string dir, string file)
+        {
+            string path = dir == null ? root : Path.Combine(root, dir);
+            Directory.CreateDirectory(path);
+            return file == null ? path : Path.Combine(path, file);
+        }
+    }
+}

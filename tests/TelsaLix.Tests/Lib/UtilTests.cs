@@ -1,0 +1,95 @@
+using System.IO;
+using System.Text;
+using TelsaLix.util;
+using Xunit;
+
+namespace TelsaLix.Tests.Lib
+{
+    public class UtilTests
+    {
+        [Fact]
+        public void FileOperatorRoundTripKeepsRawLines()
+        {
+            using (var dir = new TempDir())
+            {
+                string path = dir.File("a.txt", "first raw line\n##name: Foo\n##nocolon\nx\n##ver:1.0\n");
+                var fo = new FileOperator(path);
+                Assert.True(fo.ReLoadFile());
+                Assert.Equal(" Foo", fo.Get("name"));
+                Assert.Equal("", fo.Get("missing"));
+                fo.Set("ver", "2.0");
+                fo.Set("added", "yes");
+                fo.Del("name", true);
+
+                string[] lines = File.ReadAllLines(path);
+                Assert.Contains("first raw line", lines);
+                Assert.Contains("x", lines);
+                Assert.Contains("## ver:2.0", lines);
+                Assert.Contains("## added:yes", lines);
+                Assert.DoesNotContain(lines, l => l.Contains("name") || l.Contains("nocolon"));
+                Assert.Equal("", fo.Get("ver"));
+                Assert.True(fo.ReLoadFile());
+                Assert.Equal("2.0", fo.Get("ver"));
+                Assert.False(new FileOperator(Path.Combine(dir.Path, "none.txt")).ReLoadFile());
+            }
+        }
+
+        [Fact]
+        public void EncodingFollowsByteOrderMark()
+        {
+            using (var dir = new TempDir())
+            {
+                string utf8 = Path.Combine(dir.Path, "u8.txt");
+                File.WriteAllText(utf8, "##k:值\n", new UTF8Encoding(true));
+                string utf16 = Path.Combine(dir.Path, "u16.txt");
+                File.WriteAllText(utf16, "##k:值\n", Encoding.Unicode);
+                Assert.Equal(Encoding.UTF8, EncodingChecker.GetType(utf8));
+                Assert.Equal(Encoding.Unicode, EncodingChecker.GetType(utf16));
+                Assert.Equal(Encoding.Default, EncodingChecker.GetType(dir.File("plain.txt", "abc")));
+                var fo = new FileOperator(utf16);
+                fo.ReLoadFile();
+                Assert.Equal("值", fo.Get("k"));
+            }
+        }
+
+        [Fact]
+        public void GzipRoundTripAndBadInput()
+        {
+            var gz = new StringGzipUtil();
+            string packed = gz.Compress("插件 addon ×100");
+            Assert.Equal("插件 addon ×100", gz.Decompress(packed));
+            Assert.Equal("", gz.Compress(null));
+            Assert.Equal("", gz.Decompress("not base64!"));
+            Assert.Equal("", gz.Decompress("aGVsbG8="));
+        }
+
+        [Fact]
+        public void Md5AndEntityDecoding()
+        {
+            Assert.Equal("900150983cd24fb0d6963f7d28e17f72", Md5.GetMD5("abc"));
+            Assert.Equal("<a> \"b\" 'c' &lt;", StringFormat.HtmlEntitiesEncode("&lt;a&gt;&nbsp;&quot;b&quot; &#39;c&#x27; &amp;lt;"));
+        }
+
+        [Fact]
+        public void ExpiryThroughXmlConfig()
+        {
+            string key = "test_key_" + System.Guid.NewGuid().ToString("N");
+            Assert.True(ExpireTimeUtils.ConfigIsExpire(key, 60));
+            ExpireTimeUtils.ConfigWrite(key);
+            Assert.False(ExpireTimeUtils.ConfigIsExpire(key, 60));
+            XmlConfig.XML(1).Write((Utils.GetTimestampS() - 100).ToString(), "expire", key);
+            Assert.True(ExpireTimeUtils.ConfigIsExpire(key, 60));
+            XmlConfig.XML(1).Write("garbage", "expire", key);
+            Assert.True(ExpireTimeUtils.ConfigIsExpire(key, 60));
+            Assert.Null(XmlConfig.XML(0).Read(key));
+
+            using (var dir = new TempDir())
+            {
+                string f = dir.File("f.txt");
+                Assert.False(ExpireTimeUtils.FileIsExpire(f, 60));
+                File.SetLastWriteTime(f, System.DateTime.Now.AddMinutes(-5));
+                Assert.True(ExpireTimeUtils.FileIsExpire(f, 60));
+            }
+        }
+    }
+}
