@@ -31,7 +31,7 @@ namespace BaseInfos
                 this.mail_pwd = "<SMTP_PASSWORD_2>";
             }
 
-            this.host = "smtp.163.com";
+            this.host = XmlConfig.XML().Read("smtp_host") ?? "smtp.163.com";
 		}
 
 		public string[] To { get; set; }
@@ -47,11 +47,12 @@ namespace BaseInfos
 		{
 			bool ans = true;
 			SmtpClient smtpClient = new SmtpClient();
-			// Credentials is assigned after this, so the account login replaces the default
-			// credentials.
-			smtpClient.UseDefaultCredentials = true;
 			smtpClient.Credentials = new NetworkCredential(mail_account, mail_pwd);
 			smtpClient.Host = host;
+			if (int.TryParse(XmlConfig.XML().Read("smtp_port"), out int port))
+			{
+				smtpClient.Port = port;
+			}
 
 			MailMessage message = new MailMessage();
 
