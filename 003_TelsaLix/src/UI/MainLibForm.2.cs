@@ -1,11 +1,9 @@
-using RainbowMp3Player.Other;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using TelsaLix;
 using TelsaLix.Model;
-using 自主选歌器V3.Lib;
 namespace TelsaLix.UI
 {
     public partial class MainLibForm : CCWin.CCSkinMain

@@ -190,6 +190,8 @@ namespace TelsaLix.CustomView
         public ImgComboBox():base()
         {
             InitializeComponent();
+            // Mono makes ComboBox's item list after CreateControlsInstance has run.
+            this.Items.ItemsBase = base.Items;
 
             this.m_BorderColorOut = CxFlatUI.ThemeColors.TwoLevelBorder;
             this.m_BorderColorStyle = ButtonBorderStyle.Solid;

@@ -167,6 +167,12 @@ namespace VelreTec.CustomView
         }
         private Font GetIconFont()
         {
+            // Built from the icon font the program loads (the label's own font family until then)
+            // at IFP_IconSize pixels.
+            if (_iconFont == null || _iconFont.Size != _iconFontSize)
+            {
+                _iconFont = new Font(CxFlatUI.SDK.MyIconFontFamily ?? Font.FontFamily, _iconFontSize, FontStyle.Regular, GraphicsUnit.Pixel);
+            }
             return _iconFont;
         }
         [Description("IconFont的名字"), Category("自定义属性")]

@@ -43,6 +43,7 @@ namespace VelreTec.CustomView
                     allWord += (i + 1) + ". " + _stepWords[i] + " -> ";
                 }
                 allWord += (i + 1) + ". " + _stepWords[i];
+                Text = allWord;
                 _step = 1;
                 // Covers the first word, plus 7 when more steps follow: {"ab","cd"} gives 2 + 7 =
                 // 9.

@@ -16,9 +16,19 @@ namespace TelsaLix.util
             Debug.WriteLine(msg);
         }
 
+        public static void D(string tag, string msg)
+        {
+            Debug.WriteLine("[" + tag + "] " + msg);
+        }
+
         public static void E(string msg)
         {
             Debug.WriteLine("[E] " + msg);
+        }
+
+        public static void E(Exception e)
+        {
+            E(e.ToString());
         }
 
         public static void DAndFile(string msg)
