@@ -140,6 +140,11 @@ namespace CCWin.SkinControl
     /// <summary>A horizontal line of LineColor, LineHeight pixels high.</summary>
     public class SkinLine : Control
     {
+        public SkinLine()
+        {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+        }
+
         public Color LineColor { get; set; } = Color.Black;
         public int LineHeight { get; set; } = 1;
 

@@ -1,6 +1,7 @@
 // Stand-in for the CxFlatUI control library: each control derives from the Windows Forms class it
 // stands for and has only the members the project's code uses. Members with a standard
 // equivalent do that work; the other style settings are kept as set.
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -49,7 +50,22 @@ namespace CxFlatUI
     }
 
     public class CxFlatSwitch : CheckBox { }
-    public class CxFlatToggle : CheckBox { }
+
+    public class CxFlatToggle : CheckBox
+    {
+        private static readonly bool sOnMono = Type.GetType("Mono.Runtime") != null;
+
+        /// <summary>
+        /// Mono's CheckBox raises CheckedChanged but not CheckStateChanged when it is ticked; the
+        /// toggle raises both, as on Windows.
+        /// </summary>
+        protected override void OnCheckedChanged(EventArgs e)
+        {
+            base.OnCheckedChanged(e);
+            if (sOnMono)
+                OnCheckStateChanged(e);
+        }
+    }
     public class CxFlatPictureBox : PictureBox { }
 
     public class CxFlatTabControl : TabControl

@@ -39,6 +39,74 @@ namespace TelsaLix.Tests
             return bmp;
         }
 
+        public static void SetField(object target, string name, object value)
+        {
+            for (Type t = target.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (f != null)
+                {
+                    f.SetValue(target, value);
+                    return;
+                }
+            }
+            throw new MissingFieldException(name);
+        }
+
+        /// <summary>Pumps the message loop until the condition holds (false after the timeout).</summary>
+        public static bool WaitUntil(Func<bool> condition, int ms = 10000)
+        {
+            var watch = System.Diagnostics.Stopwatch.StartNew();
+            while (!condition())
+            {
+                if (watch.ElapsedMilliseconds > ms)
+                    return false;
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Answers each message box that opens while it is in use with the next answer, and keeps
+        /// the texts shown.
+        /// </summary>
+        public sealed class Dialogs : IDisposable
+        {
+            private readonly Timer mTimer = new Timer { Interval = 50 };
+            private readonly DialogResult[] mAnswers;
+            public readonly System.Collections.Generic.List<string> Texts = new System.Collections.Generic.List<string>();
+
+            public Dialogs(params DialogResult[] answers)
+            {
+                mAnswers = answers;
+                mTimer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms)
+                    {
+                        if (f.GetType().Name.Contains("MessageBox") && f.Visible && f.DialogResult == DialogResult.None)
+                        {
+                            Texts.Add(TextOf(f));
+                            f.DialogResult = mAnswers[Math.Min(Texts.Count, mAnswers.Length) - 1];
+                            return;
+                        }
+                    }
+                };
+                mTimer.Start();
+            }
+
+            private static string TextOf(Form f)
+            {
+                string text = f.Text;
+                foreach (FieldInfo fi in f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
+                    if (fi.FieldType == typeof(string) && fi.Name.Contains("text"))
+                        text += "|" + fi.GetValue(f);
+                return text;
+            }
+
+            public void Dispose() { mTimer.Dispose(); }
+        }
+
         /// <summary>A shown form holding the control, so it has a window and paints.</summary>
         public static Form Host(Control c, int width = 400, int height = 300)
         {

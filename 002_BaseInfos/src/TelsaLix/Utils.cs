@@ -29,6 +29,38 @@ namespace TelsaLix
             return SubPath(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "TelsaLix"), dir, file);
         }
 
+        /// <summary>
+        /// 游戏目录下的 Wow.exe
+        /// </summary>
+        public static string GetWowPath(string wowPath)
+        {
+            return Path.Combine(wowPath, "Wow.exe");
+        }
+
+        /// <summary>
+        /// 删除目录里的内容；deleteSelf 为 true 时连目录本身一起删除。目录不存在时什么也不做。
+        /// </summary>
+        public static void DelectDir(string dir, bool deleteSelf)
+        {
+            if (!Directory.Exists(dir))
+            {
+                return;
+            }
+            if (deleteSelf)
+            {
+                Directory.Delete(dir, true);
+                return;
+            }
+            foreach (string sub in Directory.GetDirectories(dir))
+            {
+                Directory.Delete(sub, true);
+            }
+            foreach (string file in Directory.GetFiles(dir))
+            {
+                File.Delete(file);
+            }
+        }
+
         private static string SubPath(string root, string dir, string file)
         {
             string path = dir == null ? root : Path.Combine(root, dir);

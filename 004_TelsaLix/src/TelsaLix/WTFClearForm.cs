@@ -15,9 +15,9 @@ namespace TelsaLix
         public WTFClearForm(String wtfPaht, List<DirInfo> mainDirInfos, List<DirInfo> secondDirInfos)
         {
             InitializeComponent();
-            this.CloseDownBack = global::TelsaLix.OtherForms.iconresource.CloseDownBack;
-            this.CloseMouseBack = global::TelsaLix.OtherForms.iconresource.CloseMouseBack;
-            this.CloseNormlBack = global::TelsaLix.OtherForms.iconresource.CloseNormlBack;
+            this.CloseDownBack = global::OtherForms.iconresource.CloseDownBack;
+            this.CloseMouseBack = global::OtherForms.iconresource.CloseMouseBack;
+            this.CloseNormlBack = global::OtherForms.iconresource.CloseNormlBack;
             this.BackColor = CxFlatUI.ThemeColors.PrimaryColor;
 
             wtfPath = wtfPaht;
@@ -159,7 +159,7 @@ namespace TelsaLix
         private async void UploadStartScanBtn_Click(object sender, EventArgs e)
         {
             Enabled = false;
-            global::TelsaLix.OtherForms.WTFClearTool tool = new OtherForms.WTFClearTool();
+            global::OtherForms.WTFClearTool tool = new OtherForms.WTFClearTool();
 
             await System.Threading.Tasks.Task.Run(() =>
             {

@@ -1,0 +1,28 @@
+using System.Diagnostics;
+using System.IO;
+
+namespace TelsaLix.util
+{
+    public class SystemTool
+    {
+        /// <summary>
+        /// 启动程序，工作目录为程序所在目录
+        /// </summary>
+        public static Process ShellExecute(string path)
+        {
+            return Process.Start(new ProcessStartInfo(path)
+            {
+                UseShellExecute = true,
+                WorkingDirectory = Path.GetDirectoryName(path),
+            });
+        }
+
+        /// <summary>
+        /// 用浏览器打开网页
+        /// </summary>
+        public static void ProcessStartUrl(string url)
+        {
+            Process.Start(new ProcessStartInfo(url) { UseShellExecute = true });
+        }
+    }
+}
