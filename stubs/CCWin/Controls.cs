@@ -175,11 +175,7 @@ namespace CCWin.SkinControl
             set { BackColor = value; }
         }
 
-        public Color BorderColor
-        {
-            get { return FlatAppearance.BorderColor; }
-            set { FlatAppearance.BorderColor = value; }
-        }
+        public Color BorderColor { get; set; }
     }
 
     /// <summary>The grid: alternating, selected, header and hover row colours.</summary>

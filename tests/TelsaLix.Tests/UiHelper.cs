@@ -84,7 +84,7 @@ namespace TelsaLix.Tests
                 {
                     foreach (Form f in Application.OpenForms)
                     {
-                        if (f.GetType().Name.Contains("MessageBox") && f.Visible && f.DialogResult == DialogResult.None)
+                        if (f.Modal && f.Visible && f.DialogResult == DialogResult.None)
                         {
                             Texts.Add(TextOf(f));
                             f.DialogResult = mAnswers[Math.Min(Texts.Count, mAnswers.Length) - 1];

@@ -20,6 +20,41 @@ namespace TelsaLix.UI
 {
 	public partial class MainLibForm : CCWin.CCSkinMain
 	{
+		private System.ComponentModel.IContainer components = null;
+		private readonly System.Drawing.Text.PrivateFontCollection MyIconFont = new System.Drawing.Text.PrivateFontCollection();
+		private Font IconFontNormal;
+		/// <summary>
+		/// 战网、Wow.exe、设置目录三个图标按钮各自的提示是否已经显示过
+		/// </summary>
+		private readonly int[] EnterMouseLeftIconBtn = new int[3];
+		private bool mIsAlertExc = false;
+		private bool mIsAlertMissDll = false;
+
+		public MainLibForm()
+		{
+			// 控件创建时读取 ThemeColors，所以先加载主题；VeticalSkinTabControl 在构造时读取 IconFontFamily。
+			LoadTheme();
+			bool alertError = BeforeInitUI();
+			InitializeComponent();
+			InitializeComponent2();
+			AfterInitUI(alertError);
+			InitWowAndBattleBtns();
+			InitTheme();
+
+			AppSettingPic.Click += AppSettingPic_Click;
+			ChangeFontBtn.Click += ChangeFontBtn_Click;
+			ClearNoExistWTFBtn.Click += ClearNoExistWTFBtn_Click;
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && (components != null))
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
 		protected virtual bool BeforeInitUI()
 		{
 			// The font file has to be registered before Families is read below. If it is missing
@@ -103,6 +138,7 @@ namespace TelsaLix.UI
 			this.BattlenetIconButton.MouseEnter += new System.EventHandler(this.WowStartPicbtn_MouseEnter);
 			this.BattlenetIconButton.MouseLeave += new System.EventHandler(this.WowStartPicbtn_MouseLeave);
 
+			WowPathSetIconBtn.Click += this.WowPathSetIconBtn_Click;
 			WowPathSetIconBtn.MouseEnter += this.WowStartPicbtn_MouseEnter;
 			WowPathSetIconBtn.MouseLeave += this.WowStartPicbtn_MouseLeave;
 		}
@@ -632,6 +668,166 @@ namespace TelsaLix.UI
 			Clipboard.SetDataObject("/script SetCVar(\"cameraDistanceMax\", 50)");
 			MyFlatTooltip.ShowInTime(NormalMicroBtn, "复制成功，到wow聊天框粘贴！", 5000, CxFlatAlertBox.AlertType.SUCCESS, new Size(300, 50), 0, 0);
 
+		}
+
+		#endregion
+		#region --窗口、托盘和工具按钮
+
+		private List<IShower> ShowersOrEmpty()
+		{
+			return GetAllShowers() ?? new List<IShower>();
+		}
+
+		private void ShowFromTray()
+		{
+			Show();
+			if (WindowState == FormWindowState.Minimized)
+			{
+				WindowState = FormWindowState.Normal;
+			}
+			Activate();
+		}
+
+		private void AppNotifyIcon_MouseDoubleClick(object sender, MouseEventArgs e)
+		{
+			ShowFromTray();
+		}
+
+		private void ShowToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			ShowFromTray();
+		}
+
+		private void RestartToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			mGoingToClosed = true;
+			Application.Restart();
+		}
+
+		private void ExitToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			mGoingToClosed = true;
+			Close();
+		}
+
+		/// <summary>
+		/// 设置了“点击X直接退出程序”或从托盘菜单退出时关闭，否则隐藏到托盘
+		/// </summary>
+		private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
+		{
+			if (SystemSetting.IsCloseDirectly == 1 || mGoingToClosed || e.CloseReason != CloseReason.UserClosing)
+			{
+				foreach (IShower shower in ShowersOrEmpty())
+				{
+					shower.OnAppClosed();
+				}
+				AppNotifyIcon.Visible = false;
+				return;
+			}
+			e.Cancel = true;
+			Hide();
+		}
+
+		private void MainForm_SizeChanged(object sender, EventArgs e)
+		{
+			foreach (IShower shower in ShowersOrEmpty())
+			{
+				if (WindowState == FormWindowState.Minimized)
+				{
+					shower.OnAppMin();
+				}
+				else if (WindowState == FormWindowState.Maximized)
+				{
+					shower.OnAppMax();
+				}
+			}
+		}
+
+		private void MainForm_Activated(object sender, EventArgs e)
+		{
+			foreach (IShower shower in ShowersOrEmpty())
+			{
+				(shower as IShowerEx)?.OnActived();
+			}
+		}
+
+		private void TabControl_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			STabSelectIndex = TabControl.SelectedIndex;
+			foreach (IShower shower in ShowersOrEmpty())
+			{
+				shower.OnTabSelected(STabSelectIndex);
+			}
+		}
+
+		/// <summary>
+		/// 点击标签时让标签栏取得焦点，切换由 SelectedIndexChanged 处理
+		/// </summary>
+		private void TabControl_MouseDown(object sender, MouseEventArgs e)
+		{
+			TabControl.Focus();
+		}
+
+		private void MainMenuPictureBox_MouseHover(object sender, EventArgs e)
+		{
+			((Control)sender).BackColor = ThemeColors.LightPrimary;
+		}
+
+		private void MainMenuPictureBox_MouseLeave(object sender, EventArgs e)
+		{
+			((Control)sender).BackColor = Color.Transparent;
+		}
+
+		/// <summary>
+		/// 右侧只停靠一个窗口：打开另一个之前先关掉当前的
+		/// </summary>
+		private static void CloseOtherRightForm(Type wanted)
+		{
+			if (RightFormControlBase.sRightForm != null && RightFormControlBase.sRightForm.GetType() != wanted)
+			{
+				RightFormControlBase.sRightForm.Close();
+			}
+		}
+
+		private void AppSettingPic_Click(object sender, EventArgs e)
+		{
+			CloseOtherRightForm(typeof(SettingForm));
+			SettingForm.StaticShow(this, null, InitTheme, InitTheme, null);
+		}
+
+		private void ChangeFontBtn_Click(object sender, EventArgs e)
+		{
+			CloseOtherRightForm(typeof(FontGenerateToolForm));
+			FontGenerateToolForm.StaticShow(this);
+		}
+
+		private void ClearNoExistWTFBtn_Click(object sender, EventArgs e)
+		{
+			if (!AlertNoWowPath())
+			{
+				return;
+			}
+			var addons = new List<DirInfo>();
+			string addonsDir = Path.Combine(MainBase.WowPath, "Interface", "AddOns");
+			if (Directory.Exists(addonsDir))
+			{
+				foreach (string dir in Directory.GetDirectories(addonsDir))
+				{
+					addons.Add(new DirInfo { dirname = Path.GetFileName(dir) });
+				}
+			}
+			new WTFClearForm(Path.Combine(MainBase.WowPath, "WTF"), addons, new List<DirInfo>()).Show(this);
+		}
+
+		private void WowPathSetIconBtn_Click(object sender, EventArgs e)
+		{
+			using (var dialog = new FolderBrowserDialog { Description = "设置wow路径（Wow.exe 所在目录）", SelectedPath = MainBase.WowPath ?? "" })
+			{
+				if (dialog.ShowDialog(this) == DialogResult.OK && Directory.Exists(dialog.SelectedPath))
+				{
+					MainBase.WowPath = dialog.SelectedPath;
+				}
+			}
 		}
 
 		#endregion
