@@ -61,6 +61,52 @@ namespace TelsaLix
             }
         }
 
+        /// <summary>
+        /// s 中第一个 start 之后、下一个 end 之前的文字；找不到时为 null
+        /// </summary>
+        public static string GetWordsWithin(string s, string start, string end)
+        {
+            if (s == null)
+            {
+                return null;
+            }
+            int from = s.IndexOf(start, StringComparison.Ordinal);
+            if (from < 0)
+            {
+                return null;
+            }
+            from += start.Length;
+            int to = s.IndexOf(end, from, StringComparison.Ordinal);
+            return to < 0 ? null : s.Substring(from, to - from);
+        }
+
+        /// <summary>
+        /// 下载次数去掉千位分隔符和空白，如 "12,345" 为 "12345"
+        /// </summary>
+        public static string DownloadCountFormat(string count)
+        {
+            return count.Replace(",", "").Replace(" ", "").Trim();
+        }
+
+        /// <summary>
+        /// 带 K/M/B 单位的下载次数换成数字，如 "8.5M" 为 8500000，"1,234" 为 1234；读不出为 0
+        /// </summary>
+        public static long DownloadCount2Num(string count)
+        {
+            string s = DownloadCountFormat(count).ToUpperInvariant();
+            double unit = 1;
+            if (s.EndsWith("K")) unit = 1e3;
+            else if (s.EndsWith("M")) unit = 1e6;
+            else if (s.EndsWith("B")) unit = 1e9;
+            if (unit > 1)
+            {
+                s = s.Substring(0, s.Length - 1);
+            }
+            double num;
+            return double.TryParse(s, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out num)
+                ? (long)Math.Round(num * unit) : 0;
+        }
+
         private static string SubPath(string root, string dir, string file)
         {
             string path = dir == null ? root : Path.Combine(root, dir);

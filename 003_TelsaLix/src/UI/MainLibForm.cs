@@ -40,6 +40,11 @@ namespace TelsaLix.UI
 			AfterInitUI(alertError);
 			InitWowAndBattleBtns();
 			InitTheme();
+			// 爬虫的浏览器视图，每个进程只初始化一次
+			if (!CefSharp.Cef.IsInitialized)
+			{
+				BaseInfos.Miniblink.MiniblinkSyncManager.Init(this, 3);
+			}
 
 			AppSettingPic.Click += AppSettingPic_Click;
 			ChangeFontBtn.Click += ChangeFontBtn_Click;

@@ -68,7 +68,7 @@ namespace TelsaLix.AddonSeeker
         /// 默认发行版（不提供稳定版前缀）
         /// </summary>
         /// <returns></returns>
-        public static AddonSelf GetAddonDetailWhatEverByWebname(string webname, bool haschangelog, bool haspictures)
+        public static AddonSelf GetAddonDetailWhatEverByWebname(string webname, bool haschangelog = false, bool haspictures = false)
         {
             return GetAddonDetailCpOrACE("https://wow.curseforge.com/projects/" + webname,  haschangelog, haspictures);
         }

@@ -29,7 +29,7 @@ namespace TelsaLix.AddonSeeker {
                 string url = this.WebnameToUrl(webname);
                 // Rendered through the Miniblink manager; AddonDetailCheckHtmlImp decides when the
                 // page has loaded far enough to read.
-                CheckHtmlArgs cha = MiniblinkSyncManager.Get().GetHtmlSyncSafe(url, new AddonDetailCheckHtmlImp(), 1);
+                var cha = MiniblinkSyncManager.Get().GetHtmlSyncSafe(url, new AddonDetailCheckHtmlImp(), 1);
                 HtmlNode doc = BaseHtmlUntil.GetUrlRootNodeHtml(cha.Html);
                 if ((doc == null)) {
                     // -1 marks "could not read", distinct from any real timestamp.
@@ -75,7 +75,7 @@ namespace TelsaLix.AddonSeeker {
                 ALog.D(("Get Addon Detail visit_url "
                             + visit_url));
                 string url = this.WebnameToUrl(webname);
-                CheckHtmlArgs cha = MiniblinkSyncManager.Get().GetHtmlSyncSafe(url, new AddonDetailCheckHtmlImp(), 1);
+                var cha = MiniblinkSyncManager.Get().GetHtmlSyncSafe(url, new AddonDetailCheckHtmlImp(), 1);
                 HtmlNode doc = BaseHtmlUntil.GetUrlRootNodeHtml(cha.Html);
                 if ((doc == null)) {
                     return null;
@@ -317,76 +317,13 @@ namespace TelsaLix.AddonSeeker {
                 visit_url = (visit_url 
                             + this.GetFilter(cid, sort_types, page_num));
                 ALog.D(("visit_url " + visit_url));
-                CheckHtmlArgs cha = MiniblinkSyncManager.Get().GetHtmlSyncSafe(visit_url, new AddonPageCheckHtmlImp(), 1);
+                var cha = MiniblinkSyncManager.Get().GetHtmlSyncSafe(visit_url, new AddonPageCheckHtmlImp(), 1);
                 HtmlNode doc = BaseHtmlUntil.GetUrlRootNodeHtml(cha.Html);
                 errorInfo = null;
                 if ((doc == null)) {
                     return result;
                 }
-                // Starts at one page and raises it to the largest number found in the page
-                // navigation cells.
-                total_page = 1;
-                HtmlNodeCollection pagenodes = doc.SelectNodes(".//td[@class='vbmenu_control']");
-                if ((pagenodes != null)) {
-                    foreach (HtmlNode pagenode in pagenodes) {
-                        if ((pagenode.InnerText != null)) {
-                            string[] arrTemp = pagenode.InnerText.Split(' ');
-                            foreach (string numstr in arrTemp) {
-                                if (BaseHtmlUntil.IsNum(numstr)) {
-                                    int num = Convert.ToInt32(numstr);
-                                    total_page = ((total_page > num) ? total_page : num);
-                                }
-                            }
-                        }
-                    }
-                }
-                HtmlNodeCollection MainNodes = doc.SelectNodes(".//div[@class='file']");
-                if ((MainNodes != null)) {
-                    foreach (HtmlNode MainNode in MainNodes) {
-                        AddonObject tem = new AddonObject();
-                        tem.webType = "wi";
-                        HtmlNode imagenode = MainNode.SelectSingleNode(".//div[@class='preview']");
-                        if ((imagenode != null)) {
-                            HtmlNode node = imagenode.SelectSingleNode(".//img");
-                            if ((node != null)) {
-                                tem.src = StringFormat.HtmlEntitiesEncode(node.GetAttributeValue("src", ""));
-                                tem.src = ("http:" + tem.src);
-                            }
-                        }
-                        HtmlNode H2node = MainNode.SelectSingleNode(".//h2");
-                        if ((H2node != null)) {
-                            HtmlNode v_node = H2node.SelectSingleNode(".//div");
-                            if ((v_node != null)) {
-                                tem.version = v_node.InnerText;
-                            }
-                            HtmlNode li = H2node.SelectSingleNode(".//a");
-                            if ((li != null)) {
-                                tem.webname = StringFormat.HtmlEntitiesEncode(li.GetAttributeValue("href", ""));
-                                tem.addonname = StringFormat.HtmlEntitiesEncode(li.InnerText);
-                            }
-                        }
-                        HtmlNode statsnode = MainNode.SelectSingleNode(".//div[@class='stats']");
-                        if ((statsnode != null)) {
-                            HtmlNode download = statsnode.SelectSingleNode(".//div[@class='downloads']");
-                            if ((download != null)) {
-                                string[] endArr = download.InnerText.Trim().Split(' ');
-                                if ((endArr.Length > 0)) {
-                                    tem.downloaded = endArr[0];
-                                }
-                            }
-                            HtmlNode update = statsnode.SelectSingleNode(".//div[@class='updated']");
-                            if ((update != null)) {
-                                string usefulstr = update.InnerText.Replace("Updated", "").Trim();
-                                // A date that cannot be parsed throws and ends the listing,
-                                // returning only the entries added before it.
-                                tem.updated = (ConvertTime(usefulstr, _1970).ToString() ?? "");
-                            }
-                        }
-                        // The href is the key; an entry without a link has a null webname, and Add
-                        // then throws.
-                        result.Add(tem.webname, tem);
-                    }
-                }
+                this.ReadAddonPage(doc, ref total_page, result);
                 return result;
             }
             catch (Exception e) {
@@ -394,6 +331,76 @@ namespace TelsaLix.AddonSeeker {
             }
             errorInfo = null;
             return result;
+        }
+        
+        /// <summary>
+        /// Reads a listing or search results page into result, and its page count into total_page.
+        /// </summary>
+        private void ReadAddonPage(HtmlNode doc, ref int total_page, Dictionary<string, AddonObject> result) {
+            // Starts at one page and raises it to the largest number found in the page
+            // navigation cells.
+            total_page = 1;
+            HtmlNodeCollection pagenodes = doc.SelectNodes(".//td[@class='vbmenu_control']");
+            if ((pagenodes != null)) {
+                foreach (HtmlNode pagenode in pagenodes) {
+                    if ((pagenode.InnerText != null)) {
+                        string[] arrTemp = pagenode.InnerText.Split(' ');
+                        foreach (string numstr in arrTemp) {
+                            if (BaseHtmlUntil.IsNum(numstr)) {
+                                int num = Convert.ToInt32(numstr);
+                                total_page = ((total_page > num) ? total_page : num);
+                            }
+                        }
+                    }
+                }
+            }
+            HtmlNodeCollection MainNodes = doc.SelectNodes(".//div[@class='file']");
+            if ((MainNodes != null)) {
+                foreach (HtmlNode MainNode in MainNodes) {
+                    AddonObject tem = new AddonObject();
+                    tem.webType = "wi";
+                    HtmlNode imagenode = MainNode.SelectSingleNode(".//div[@class='preview']");
+                    if ((imagenode != null)) {
+                        HtmlNode node = imagenode.SelectSingleNode(".//img");
+                        if ((node != null)) {
+                            tem.src = StringFormat.HtmlEntitiesEncode(node.GetAttributeValue("src", ""));
+                            tem.src = ("http:" + tem.src);
+                        }
+                    }
+                    HtmlNode H2node = MainNode.SelectSingleNode(".//h2");
+                    if ((H2node != null)) {
+                        HtmlNode v_node = H2node.SelectSingleNode(".//div");
+                        if ((v_node != null)) {
+                            tem.version = v_node.InnerText;
+                        }
+                        HtmlNode li = H2node.SelectSingleNode(".//a");
+                        if ((li != null)) {
+                            tem.webname = StringFormat.HtmlEntitiesEncode(li.GetAttributeValue("href", ""));
+                            tem.addonname = StringFormat.HtmlEntitiesEncode(li.InnerText);
+                        }
+                    }
+                    HtmlNode statsnode = MainNode.SelectSingleNode(".//div[@class='stats']");
+                    if ((statsnode != null)) {
+                        HtmlNode download = statsnode.SelectSingleNode(".//div[@class='downloads']");
+                        if ((download != null)) {
+                            string[] endArr = download.InnerText.Trim().Split(' ');
+                            if ((endArr.Length > 0)) {
+                                tem.downloaded = endArr[0];
+                            }
+                        }
+                        HtmlNode update = statsnode.SelectSingleNode(".//div[@class='updated']");
+                        if ((update != null)) {
+                            string usefulstr = update.InnerText.Replace("Updated", "").Trim();
+                            // A date that cannot be parsed throws and ends the listing,
+                            // returning only the entries added before it.
+                            tem.updated = (ConvertTime(usefulstr, _1970).ToString() ?? "");
+                        }
+                    }
+                    // The href is the key; an entry without a link has a null webname, and Add
+                    // then throws.
+                    result.Add(tem.webname, tem);
+                }
+            }
         }
         
         public string WebnameToUrl(string webname) {

@@ -2,7 +2,6 @@ namespace TelsaLix.http
 {
     using Miniblink;
     using System;
-    using TelsaLix.http.miniblink;
     using TelsaLix.util;
 
     public class MiniblinkSyncWrapConfig

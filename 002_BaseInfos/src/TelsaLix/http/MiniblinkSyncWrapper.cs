@@ -382,7 +382,9 @@ namespace TelsaLix.http
 
 
                 // Load runs inside WAIT_LOCK, so the view is already busy before other threads
-                // scan the pool.
+                // scan the pool. The wait flag is set before the load starts, so a page that
+                // finishes at once still finds it and its Notify cannot be lost.
+                wb.IsWaitedByOut = true;
                 b = wb.Load(link, vCheckHtml, mod);
                 ALog.D(MULTI_THREAD_TAG, wb.Tag + " loaded=" + b + ", " + link);
             }
@@ -392,9 +394,7 @@ namespace TelsaLix.http
             }
             lock (wb)
             {
-                // The flag is set under the view's lock before waiting, so a Notify that comes
-                // sooner still finds the flag and cannot be lost.
-                wb.IsWaitedByOut = true;
+                // A Notify that came sooner has already cleared the flag, so there is no wait.
                 while (wb.IsWaitedByOut)
                 {
                     Monitor.Wait(wb, WAIT_ONE_WEBVIEW_CHECK_TIME);

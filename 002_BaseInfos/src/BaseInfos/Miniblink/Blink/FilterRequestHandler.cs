@@ -41,8 +41,8 @@ namespace BaseInfos.Miniblink.Blink
                 return mCancelHandle;
             }
 
-            // In allow-HTML mode, images, fonts and media are dropped before the URL check.
-            if(this.FilterType == WebViewFilterBase.URL_SUPPORT_TYPE.SUPPORT_ALLOW_HTML)
+            // In spider mode, images, fonts and media are dropped before the URL check.
+            if(this.FilterType == WebViewFilterBase.URL_SUPPORT_TYPE.SPIDER)
             {
                 switch (request.ResourceType)
                 {
