@@ -20,6 +20,8 @@ namespace CCWin
         public bool MdiAutoScroll { get; set; }
         public BorderStyle MdiBorderStyle { get; set; }
         public Color BorderColor { get; set; }
+        public Color ControlBoxActive { get; set; }
+        public Color ControlBoxDeactive { get; set; }
         public Color EffectBack { get; set; }
         public TitleType EffectCaption { get; set; }
         public int EffectWidth { get; set; }

@@ -49,6 +49,7 @@ namespace TelsaLix.UI
 			AppSettingPic.Click += AppSettingPic_Click;
 			ChangeFontBtn.Click += ChangeFontBtn_Click;
 			ClearNoExistWTFBtn.Click += ClearNoExistWTFBtn_Click;
+			MyNewWebBtn.Click += MyNewWebBtn_Click;
 		}
 
 		protected override void Dispose(bool disposing)
@@ -822,6 +823,29 @@ namespace TelsaLix.UI
 				}
 			}
 			new WTFClearForm(Path.Combine(MainBase.WowPath, "WTF"), addons, new List<DirInfo>()).Show(this);
+		}
+
+		/// <summary>
+		/// 网络设置盖在主窗口中间，关闭时自己移除；测试的结果告诉用户
+		/// </summary>
+		private void MyNewWebBtn_Click(object sender, EventArgs e)
+		{
+			foreach (Control c in Controls)
+			{
+				if (c is NetWorkPanel)
+				{
+					c.BringToFront();
+					return;
+				}
+			}
+			var panel = new NetWorkPanel
+			{
+				TestCB = (suc, html) => MyFlatTooltip.ShowInTime(MyNewWebBtn, suc ? "网络正常，可以访问插件网站！" : "无法正常访问插件网站，请检查网络设置。", 5000,
+					suc ? CxFlatAlertBox.AlertType.SUCCESS : CxFlatAlertBox.AlertType.ERROR, new Size(300, 50), 0, 0),
+			};
+			panel.Location = new Point((ClientSize.Width - panel.Width) / 2, (ClientSize.Height - panel.Height) / 2);
+			Controls.Add(panel);
+			panel.BringToFront();
 		}
 
 		private void WowPathSetIconBtn_Click(object sender, EventArgs e)

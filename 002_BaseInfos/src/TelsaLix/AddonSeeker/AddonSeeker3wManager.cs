@@ -860,7 +860,8 @@ namespace TelsaLix.AddonSeeker
                 throw new Exception("参数错误。3wGetAddonDetail不支持这个开头的请求。");
             long ret;
             // A failed parse yields 0.
-            long.TryParse(BaseCurseHelper.GetAddonDetailWhatEverByWebname(webname).Updated, out ret);
+            // The project URL is cut back to its webname, which the detail lookup takes.
+            long.TryParse(BaseCurseHelper.GetAddonDetailWhatEverByWebname(BaseCurseHelper.projHerf2webname(webname.Substring(WowacePrefix.Length))).Updated, out ret);
             return ret;
 
         }

@@ -183,10 +183,10 @@ namespace TelsaLix.AddonSeeker
             {
                 url_num = ((page - 1) * 10).ToString();
             }
-            // Requires at least one sort template. Its Value replaces every "u" in the base URL,
-            // and "u" appears in both "wowui" and the final segment.
+            // Requires at least one sort template. Its Value replaces the final "u" segment of the
+            // base URL.
             FilterTemplate templates = sort_types[0];
-            string real_url = url.Replace("u", templates.Value) + url_num;
+            string real_url = url.Replace("/u/", "/" + templates.Value + "/") + url_num;
 
             return GetPageListInner(real_url, ref total_page, out errorInfo);
         }

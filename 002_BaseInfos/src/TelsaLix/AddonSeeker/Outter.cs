@@ -229,9 +229,9 @@ namespace TelsaLix.AddonSeeker {
             return webtype;
         }
         /// <summary>
-        /// CURSEPROJECT and "curse" share the WWWCURSEFORGE site object, while WOWACE gets its own.
-        /// Any other code returns null, including GITHUB, CODINGNET and AU_COS, so callers must
-        /// handle null.
+        /// "curse" shares the WWWCURSEFORGE site object, while WOWACE and CURSEPROJECT get their
+        /// own. Any other code returns null, including GITHUB, CODINGNET and AU_COS, so callers
+        /// must handle null.
         /// </summary>
         public IAddonWebsite GetSeeker(string webtype = null) {
             if (webtype == null) {
@@ -239,9 +239,10 @@ namespace TelsaLix.AddonSeeker {
             }
             switch (webtype) {
                 case WWWCURSEFORGE:
-                case CURSEPROJECT:
                 case "curse":
                     return ThreeWMain;
+                case CURSEPROJECT:
+                    return WowCurse;
                 case WOWACE:
                     return WowAce;
                 case WOWINTERFACE:

@@ -39,17 +39,17 @@ namespace TelsaLix.http
         }
 
         /// <summary>
-        /// 非空且全是数字
+        /// 以数字开头、只有数字和千位分隔符的数，如 "12" 或 "1,234"
         /// </summary>
         public static bool IsNum(string s)
         {
-            if (string.IsNullOrEmpty(s))
+            if (string.IsNullOrEmpty(s) || s[0] < '0' || s[0] > '9')
             {
                 return false;
             }
             foreach (char c in s)
             {
-                if (c < '0' || c > '9')
+                if ((c < '0' || c > '9') && c != ',')
                 {
                     return false;
                 }

@@ -18,10 +18,15 @@ namespace TelsaLix.util
         }
 
         /// <summary>
-        /// 用浏览器打开网页
+        /// 用浏览器打开网页（Windows 之外交给 xdg-open）
         /// </summary>
         public static void ProcessStartUrl(string url)
         {
+            if (System.Environment.OSVersion.Platform == System.PlatformID.Unix)
+            {
+                Process.Start(new ProcessStartInfo("xdg-open", "\"" + url + "\"") { UseShellExecute = false });
+                return;
+            }
             Process.Start(new ProcessStartInfo(url) { UseShellExecute = true });
         }
     }
