@@ -18,42 +18,19 @@ using System.Threading;
 
 namespace SiteStandIn
 {
-    public class SiteServer
+    public class SiteServer : StandIns.LoopbackServer
     {
-        private readonly TcpListener mListener;
         private readonly string mFolder;
         private readonly X509Certificate2 mCertificate;
 
-        public SiteServer(int port, string folder)
+        public SiteServer(int port, string folder) : base(port)
         {
             mFolder = Path.GetFullPath(folder);
-            mListener = new TcpListener(IPAddress.Loopback, port);
             string pfx = Path.Combine(Path.GetDirectoryName(typeof(SiteServer).Assembly.Location), "site.pfx");
             mCertificate = new X509Certificate2(pfx, "", X509KeyStorageFlags.Exportable);
         }
 
-        public int Port => ((IPEndPoint)mListener.LocalEndpoint).Port;
-
-        public void Start()
-        {
-            mListener.Start();
-            new Thread(() =>
-            {
-                try
-                {
-                    while (true)
-                    {
-                        TcpClient client = mListener.AcceptTcpClient();
-                        new Thread(() => Serve(client)) { IsBackground = true }.Start();
-                    }
-                }
-                catch (SocketException) { }
-            }) { IsBackground = true }.Start();
-        }
-
-        public void Stop() => mListener.Stop();
-
-        private void Serve(TcpClient client)
+        protected override void Serve(TcpClient client)
         {
             try
             {

@@ -12,41 +12,18 @@ using System.Threading;
 
 namespace SmtpStandIn
 {
-    public class SmtpServer
+    public class SmtpServer : StandIns.LoopbackServer
     {
-        private readonly TcpListener mListener;
         private readonly string mFolder;
         private int mCount;
 
-        public SmtpServer(int port, string folder)
+        public SmtpServer(int port, string folder) : base(port)
         {
             mFolder = folder;
             Directory.CreateDirectory(folder);
-            mListener = new TcpListener(IPAddress.Loopback, port);
         }
 
-        public int Port => ((IPEndPoint)mListener.LocalEndpoint).Port;
-
-        public void Start()
-        {
-            mListener.Start();
-            new Thread(() =>
-            {
-                try
-                {
-                    while (true)
-                    {
-                        TcpClient client = mListener.AcceptTcpClient();
-                        new Thread(() => Serve(client)) { IsBackground = true }.Start();
-                    }
-                }
-                catch (SocketException) { }
-            }) { IsBackground = true }.Start();
-        }
-
-        public void Stop() => mListener.Stop();
-
-        private void Serve(TcpClient client)
+        protected override void Serve(TcpClient client)
         {
             using (client)
             using (NetworkStream stream = client.GetStream())
