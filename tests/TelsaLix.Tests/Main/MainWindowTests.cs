@@ -231,6 +231,12 @@ namespace TelsaLix.Tests.Main
             Assert.True(form.IsDisposed);
             Assert.Contains("closed", form.Shower.Calls);
             SystemSetting.SaveDirectlyClose(0);
+
+            // The tray menu's exit closes for real.
+            form = Open();
+            UiHelper.Call(form, "ExitToolStripMenuItem_Click", null, EventArgs.Empty);
+            Assert.True(form.IsDisposed);
+            MainLibForm.mGoingToClosed = false;
         }
 
         [Fact]

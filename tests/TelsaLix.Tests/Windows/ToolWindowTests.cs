@@ -62,6 +62,15 @@ namespace TelsaLix.Tests.Windows
                 UiHelper.Call(form, "button2_Click", null, EventArgs.Empty);
                 Assert.Equal(1, checks);
                 Assert.Single(dialogs.Texts);
+
+                string appCache = Path.Combine(Utils.GetCurrentAppPath("cache"), "a.tmp");
+                File.WriteAllText(appCache, "");
+                string docLog = Path.Combine(Utils.GetMyDocumentPath("日志"), "b.log");
+                File.WriteAllText(docLog, "");
+                UiHelper.Call(form, "CleanCacheBtn_Click", null, EventArgs.Empty);
+                Assert.True(UiHelper.WaitUntil(() => dialogs.Texts.Count == 3));
+                Assert.False(File.Exists(appCache));
+                Assert.False(Directory.Exists(Path.GetDirectoryName(docLog)));
                 form.Close();
             }
         }
@@ -167,6 +176,15 @@ namespace TelsaLix.Tests.Windows
                 Assert.NotEqual("感谢名单", form.ThanksTextBox.Text);
                 Assert.True(UiHelper.WaitUntil(() => form.ThanksTextBox.Text == "感谢名单", 5000));
             }
+        }
+
+        [Fact]
+        public void LastUpdateFailedLaterCloses()
+        {
+            var form = new LastUpdateFailedForm();
+            form.Show();
+            UiHelper.Call(form, "LasterBtn_Click_1", null, EventArgs.Empty);
+            Assert.True(form.IsDisposed);
         }
 
         [Fact]
