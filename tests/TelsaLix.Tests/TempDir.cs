@@ -18,6 +18,14 @@ namespace TelsaLix.Tests
             return full;
         }
 
+        /// <summary>A shell script that may be run.</summary>
+        public string Executable(string relative, string script)
+        {
+            string full = File(relative, "#!/bin/sh\n" + script);
+            System.Diagnostics.Process.Start("chmod", "+x \"" + full + "\"").WaitForExit();
+            return full;
+        }
+
         public void Dispose() { try { Directory.Delete(Path, true); } catch (IOException) { } }
     }
 }

@@ -20,13 +20,18 @@ namespace TelsaLix.Tests
             return m.Invoke(target, args);
         }
 
-        public static T Field<T>(object target, string name)
+        public static T Field<T>(object target, string name) => (T)FieldOf(target, name).GetValue(target);
+
+        public static void SetField(object target, string name, object value) => FieldOf(target, name).SetValue(target, value);
+
+        /// <summary>The field of that name on the target's type or a base type.</summary>
+        private static FieldInfo FieldOf(object target, string name)
         {
             for (Type t = target.GetType(); t != null; t = t.BaseType)
             {
                 FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
                 if (f != null)
-                    return (T)f.GetValue(target);
+                    return f;
             }
             throw new MissingFieldException(name);
         }
@@ -37,20 +42,6 @@ namespace TelsaLix.Tests
             var bmp = new Bitmap(c.Width, c.Height);
             c.DrawToBitmap(bmp, new Rectangle(0, 0, c.Width, c.Height));
             return bmp;
-        }
-
-        public static void SetField(object target, string name, object value)
-        {
-            for (Type t = target.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
-                if (f != null)
-                {
-                    f.SetValue(target, value);
-                    return;
-                }
-            }
-            throw new MissingFieldException(name);
         }
 
         /// <summary>Pumps the message loop until the condition holds (false after the timeout).</summary>

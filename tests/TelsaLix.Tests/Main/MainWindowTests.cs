@@ -115,8 +115,7 @@ namespace TelsaLix.Tests.Main
         private static string Launcher(TempDir dir, string name)
         {
             string marker = Path.Combine(dir.Path, name + ".started");
-            string exe = dir.File(name, "#!/bin/sh\necho started > \"" + marker + "\"\n");
-            System.Diagnostics.Process.Start("chmod", "+x \"" + exe + "\"").WaitForExit();
+            dir.Executable(name, "echo started > \"" + marker + "\"\n");
             return marker;
         }
 

@@ -199,8 +199,7 @@ namespace TelsaLix.Tests.Windows
         {
             using (var dir = new TempDir())
             {
-                string exe = dir.File("Battle.net.exe", "#!/bin/sh\nexit 0\n");
-                System.Diagnostics.Process.Start("chmod", "+x \"" + exe + "\"").WaitForExit();
+                string exe = dir.Executable("Battle.net.exe", "exit 0\n");
                 var form = new FindOutBattleNetForm();
                 form.Show();
                 Assert.True(UiHelper.WaitUntil(() => form.IsDisposed, 120000));

@@ -74,8 +74,7 @@ namespace TelsaLix.Tests.Windows
 
                 // The link goes to the add-on's page through the desktop's opener (here a stand-in).
                 string opened = Path.Combine(opener.Path, "opened.txt");
-                opener.File("xdg-open", "#!/bin/sh\necho \"$@\" > \"" + opened + "\"\n");
-                System.Diagnostics.Process.Start("chmod", "+x \"" + Path.Combine(opener.Path, "xdg-open") + "\"").WaitForExit();
+                opener.Executable("xdg-open", "echo \"$@\" > \"" + opened + "\"\n");
                 string path = Environment.GetEnvironmentVariable("PATH");
                 Environment.SetEnvironmentVariable("PATH", opener.Path + ":" + path);
                 try
