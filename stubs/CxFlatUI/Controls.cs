@@ -53,17 +53,24 @@ namespace CxFlatUI
 
     public class CxFlatToggle : CheckBox
     {
-        private static readonly bool sOnMono = Type.GetType("Mono.Runtime") != null;
+        private CheckState mRaisedState;
 
         /// <summary>
-        /// Mono's CheckBox raises CheckedChanged but not CheckStateChanged when it is ticked; the
-        /// toggle raises both, as on Windows.
+        /// Raises CheckStateChanged exactly once per change, as on Windows: Mono's CheckBox raises it
+        /// for a click but not when Checked is set in code.
         /// </summary>
         protected override void OnCheckedChanged(EventArgs e)
         {
             base.OnCheckedChanged(e);
-            if (sOnMono)
-                OnCheckStateChanged(e);
+            OnCheckStateChanged(e);
+        }
+
+        protected override void OnCheckStateChanged(EventArgs e)
+        {
+            if (CheckState == mRaisedState)
+                return;
+            mRaisedState = CheckState;
+            base.OnCheckStateChanged(e);
         }
     }
     public class CxFlatPictureBox : PictureBox { }

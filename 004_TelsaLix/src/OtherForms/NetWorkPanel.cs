@@ -172,7 +172,7 @@ namespace OtherForms
             ALog.D(wr.Html);
 
             bool suc = false;
-            // When no HTML comes back, TestCB is never called, so callers get no failure report.
+            // When no HTML comes back, the test reports failure.
             if (wr.Html != null)
             {
                 var lines = wr.Html?.Split('\n');
@@ -188,9 +188,8 @@ namespace OtherForms
                 // A page counts as reached only if at least three lines hold the game-version
                 // filter marker. For example, a page with two such lines reports failure.
                 suc = gameVersions >= 3;
-
-                TestCB?.Invoke(suc, wr.Html);
             }
+            TestCB?.Invoke(suc, wr.Html);
         }
 
         private void cxFlatButton1_Click(object sender, EventArgs e)

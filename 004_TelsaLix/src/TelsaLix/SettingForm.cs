@@ -26,7 +26,8 @@ namespace TelsaLix
         /// </summary>
         public static void StaticShow(CCWin.CCSkinMain mainform, OnTryParseWebClickDelegate tryParseD, OnGridViewhasPaddingLineChangeDelegate padLineD, OnSingleLineGridColorChangeDelegate colorD, OnUsingAuCosBtnClickDelegate usingAUD)
         {
-            if (RightFormControlBase.sRightForm == null)
+            bool isNew = RightFormControlBase.sRightForm == null;
+            if (isNew)
             {
                 RightFormControlBase.sRightForm = new SettingForm(mainform) { ShowDrawIcon = false, BackColor = ThemeColors.PrimaryColor, OnTryParseWebClickEvent = tryParseD, OnGridViewhasPaddingLineChangeEvent = padLineD, OnSingleLineGridColorChangeEvent = colorD, OnUsingAuCosBtnClickEvent = usingAUD };
                 var tmp = (SettingForm)RightFormControlBase.sRightForm;
@@ -37,9 +38,9 @@ namespace TelsaLix
             tmp2.Show();
             RightFormControlBase.sRightForm.BringToFront();
             RightFormControlBase.sRightOpened = true;
-            // Every Checked value is set before InitChangeSwitchBtnClick attaches the
-            // CheckStateChanged handlers. This way, loading the stored settings does not write
-            // them back or fire the callbacks.
+            // On a new window every Checked value is set before InitChangeSwitchBtnClick attaches
+            // the CheckStateChanged handlers, once per window. This way, loading the stored
+            // settings does not write them back or fire the callbacks.
             tmp2.CheckSmartIngoreBtn.Checked = (SystemSetting.IsSmartIgnoreChecked == 1) ? true : false;
             tmp2.EnsureUpdateCheckbox.Checked = SystemSetting.IsEnsureBeforeUpdate ? true : false;
             tmp2.UsingAlphaCheckbox.Checked = (SystemSetting.IsUsingAlphaChecked == 1) ? true : false;
@@ -59,7 +60,8 @@ namespace TelsaLix
             // handler is wired in InitializeComponent, so this assignment saves the same value
             // again.
             tmp2.UnzipFuncChooserBtn.SelectedIndex = SystemSetting.UnzipFuncNum;
-            tmp2.InitChangeSwitchBtnClick();
+            if (isNew)
+                tmp2.InitChangeSwitchBtnClick();
         }
         private OnTryParseWebClickDelegate mTryParseDelegate;
         private OnUsingAuCosBtnClickDelegate mUsingAuDelegate;

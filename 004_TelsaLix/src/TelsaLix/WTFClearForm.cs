@@ -84,7 +84,7 @@ namespace TelsaLix
 
             var datetime = DateTime.Now;
             // The name has minute precision, e.g. a run at 14:30 gives a "-1430" suffix, so two
-            // backups in the same minute target the same zip path.
+            // backups in the same minute target the same zip path; the second backup then fails.
             var filenam = "wtf备份" + datetime.ToString("MMdd-HHmm") + ".zip";
             // Declining the prompt skips only the backup; the selected files are still deleted
             // below.
@@ -101,7 +101,6 @@ namespace TelsaLix
                 if (!compressOk)
                 {
                     MsgBox.Show("压缩备份失败！");
-                    Enabled = false;
                     return;
                 }
             }

@@ -29,6 +29,9 @@ namespace TelsaLix.Tests.Controls
                 Assert.Equal(2, ((ComboBox)box).Items.Count);
 
                 box.SelectedIndex = 1;
+                // The wheel never changes the selection.
+                UiHelper.Call(box, "OnMouseWheel", new MouseEventArgs(MouseButtons.None, 0, 5, 5, -120));
+                Assert.Equal(1, box.SelectedIndex);
                 box.Refresh();
                 Application.DoEvents();
                 UiHelper.Draw(box).Dispose();
@@ -68,6 +71,8 @@ namespace TelsaLix.Tests.Controls
             Assert.Equal(18, box.SelectionLength);
             box.Step = 5;
             Assert.Equal(box.Text.Length, box.SelectionLength);
+            box.StepWords = new[] { "only" };
+            Assert.Equal("1. only", box.SelectedText);
         }
 
         [Fact]

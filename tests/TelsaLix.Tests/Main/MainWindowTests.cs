@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -103,11 +104,31 @@ namespace TelsaLix.Tests.Main
                 Assert.Contains("从来没有上过线。上一次线吧。", AlertTexts(form));
 
                 string config = game.File("WTF/Config.wtf", "SET locale \"zhCN\"\n");
-                UiHelper.Call(form, "OvverideConfigBtn_Click", button, EventArgs.Empty);
-                Assert.Contains("SET overrideArchive \"0\"", File.ReadAllLines(config));
-                Assert.Equal("您已经是反和谐，点击还原！", button.Text);
-                UiHelper.Call(form, "OvverideConfigBtn_Click", button, EventArgs.Empty);
-                Assert.Contains("SET overrideArchive \"1\"", File.ReadAllLines(config));
+                // Short processes start and end meanwhile: one that ends while the button looks
+                // through the running processes is not counted.
+                bool stop = false;
+                var spawner = new Thread(() =>
+                {
+                    while (!stop)
+                        using (var p = Process.Start(new ProcessStartInfo("true") { UseShellExecute = false }))
+                            p.WaitForExit();
+                });
+                spawner.Start();
+                try
+                {
+                    for (int i = 0; i < 10; i++)
+                    {
+                        UiHelper.Call(form, "OvverideConfigBtn_Click", button, EventArgs.Empty);
+                        bool restored = i % 2 == 0;
+                        Assert.Equal(new[] { "SET locale \"zhCN\"", restored ? "SET overrideArchive \"0\"" : "SET overrideArchive \"1\"" }, File.ReadAllLines(config));
+                        Assert.Equal(restored ? "您已经是反和谐，点击还原！" : "反和谐(还原骷髅，缝合怪，血颜色...)", button.Text);
+                    }
+                }
+                finally
+                {
+                    stop = true;
+                    spawner.Join();
+                }
                 Assert.True(File.Exists(config + ".备份"));
             }
         }

@@ -29,8 +29,19 @@ namespace TelsaLix.Tests.Windows
                 SettingForm.StaticShow(main, null, () => lineChanges++, null, null);
                 var form = (SettingForm)RightFormControlBase.sRightForm;
                 Assert.Equal(main.Location.X + SystemSetting.MainFormWidth + 1, form.Location.X);
+                // Each click on the toggle saves once, also after the open window is shown again.
+                var toggle = UiHelper.Field<CheckBox>(form, "CloseSwitchBtn");
                 bool close = SystemSetting.IsCloseDirectly == 1;
-                UiHelper.Field<CheckBox>(form, "CloseSwitchBtn").Checked = !close;
+                foreach (bool showAgain in new[] { false, false, true })
+                {
+                    if (showAgain)
+                        SettingForm.StaticShow(main, null, () => lineChanges++, null, null);
+                    Assert.Equal(close, SystemSetting.IsCloseDirectly == 1);
+                    UiHelper.Call(toggle, "OnClick", EventArgs.Empty);
+                    close = !close;
+                    Assert.Equal(close, toggle.Checked);
+                    Assert.Equal(close, SystemSetting.IsCloseDirectly == 1);
+                }
                 UiHelper.Field<CheckBox>(form, "GridViewHasLine").Checked = SystemSetting.IsGridPaddingLine == 0;
                 var unzip = UiHelper.Field<ComboBox>(form, "UnzipFuncChooserBtn");
                 unzip.SelectedIndex = 1 - unzip.SelectedIndex;
@@ -38,12 +49,11 @@ namespace TelsaLix.Tests.Windows
                 form.Close();
                 Assert.Null(RightFormControlBase.sRightForm);
                 Assert.Equal(1, lineChanges);
-                Assert.Equal(!close, SystemSetting.IsCloseDirectly == 1);
                 Assert.Equal(unzipChosen, SystemSetting.UnzipFuncNum);
 
                 SettingForm.StaticShow(main, null, null, null, null);
                 form = (SettingForm)RightFormControlBase.sRightForm;
-                Assert.Equal(!close, UiHelper.Field<CheckBox>(form, "CloseSwitchBtn").Checked);
+                Assert.Equal(close, UiHelper.Field<CheckBox>(form, "CloseSwitchBtn").Checked);
                 Assert.Equal(unzipChosen, UiHelper.Field<ComboBox>(form, "UnzipFuncChooserBtn").SelectedIndex);
                 form.Close();
             }
@@ -140,7 +150,22 @@ namespace TelsaLix.Tests.Windows
                 UiHelper.Call(form, "ClearBtn_Click", null, EventArgs.Empty);
                 Assert.True(UiHelper.WaitUntil(() => !File.Exists(old) && form.Enabled && grid.Rows.Count == 1));
                 Assert.True(File.Exists(kept));
-                Assert.Single(Directory.GetFiles(game.Path, "wtf备份*.zip"));
+                string backup = Directory.GetFiles(game.Path, "wtf备份*.zip").Single();
+
+                // A backup of the same name is never replaced: the clean stops and the window stays usable.
+                foreach (DateTime at in new[] { DateTime.Now, DateTime.Now.AddMinutes(1) })
+                {
+                    string name = Path.Combine(game.Path, "wtf备份" + at.ToString("MMdd-HHmm") + ".zip");
+                    if (!File.Exists(name))
+                        File.WriteAllText(name, "older backup");
+                }
+                long size = new FileInfo(backup).Length;
+                UiHelper.Call(form, "ClearBtn_Click", null, EventArgs.Empty);
+                Assert.True(UiHelper.WaitUntil(() => dialogs.Texts.Count == 3));
+                Assert.Contains("压缩备份失败！", dialogs.Texts[2]);
+                Assert.True(form.Enabled);
+                Assert.True(File.Exists(kept));
+                Assert.Equal(size, new FileInfo(backup).Length);
                 form.Close();
             }
         }

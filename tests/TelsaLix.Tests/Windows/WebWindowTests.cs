@@ -47,6 +47,18 @@ namespace TelsaLix.Tests.Windows
                 UiHelper.Call(panel, "cxFlatButton2_Click", null, EventArgs.Empty);
                 Assert.True(UiHelper.WaitUntil(() => reported("无法正常访问插件网站，请检查网络设置。"), 30000));
 
+                // A page that does not load (nothing listens on the port) is reported as a failure too.
+                bool? reachable = null;
+                var report = panel.TestCB;
+                panel.TestCB = (suc, html) => { reachable = suc; report(suc, html); };
+                var closed = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+                closed.Start();
+                UiHelper.Field<Control>(panel, "PortTextBox").Text = ((System.Net.IPEndPoint)closed.LocalEndpoint).Port.ToString();
+                closed.Stop();
+                UiHelper.Call(panel, "SaveProxyBtn_Click", null, EventArgs.Empty);
+                UiHelper.Call(panel, "cxFlatButton2_Click", null, EventArgs.Empty);
+                Assert.True(UiHelper.WaitUntil(() => reachable == false, 30000));
+
                 UiHelper.Call(panel, "cxFlatButton1_Click", null, EventArgs.Empty);
                 Assert.Empty(main.Controls.OfType<NetWorkPanel>());
             }

@@ -199,9 +199,6 @@ namespace TelsaLix.CustomView
             this.DropDownStyle = ComboBoxStyle.DropDownList;
             this.DrawMode = DrawMode.OwnerDrawVariable;
             this.DrawItem += MyDrawItem;
-
-            //MouseWheel: 获取组合框控件相关的鼠标滚轮事件
-            this.MouseWheel += MyMouseWheel;
         }
 
         public Color BorderColorOut
@@ -237,8 +234,21 @@ namespace TelsaLix.CustomView
         }
 
         /// <summary>
+        /// MouseWheel: 获取组合框控件相关的鼠标滚轮事件. A wheel event reaches the base box (whose
+        /// MouseWheel handler changes the selection under Mono) only if MyMouseWheel leaves it
+        /// unhandled; Mono passes a plain MouseEventArgs, so one that can be handled is made.
+        /// </summary>
+        protected override void OnMouseWheel(MouseEventArgs e)
+        {
+            var handled = e as HandledMouseEventArgs ?? new HandledMouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta);
+            MyMouseWheel(this, handled);
+            if (!handled.Handled)
+                base.OnMouseWheel(handled);
+        }
+
+        /// <summary>
         /// Marks each wheel event handled so scrolling over the box does not change the selection;
-        /// the cast relies on WinForms passing HandledMouseEventArgs for wheel events.
+        /// OnMouseWheel hands it a HandledMouseEventArgs.
         /// </summary>
         private void MyMouseWheel(object sender, MouseEventArgs e)
         {

@@ -45,9 +45,9 @@ namespace VelreTec.CustomView
                 allWord += (i + 1) + ". " + _stepWords[i];
                 Text = allWord;
                 _step = 1;
-                // Covers the first word, plus 7 when more steps follow: {"ab","cd"} gives 2 + 7 =
-                // 9.
-                StepSelectedIndex = _stepWords[0].Length + (_stepWords.Length > 1 ? 7 : 0);//宽7为"1.->"的长度，"->"可减少至2宽
+                // Covers "1. " and the first word, plus " -> " when more steps follow: {"ab","cd"}
+                // gives 2 + 7 = 9, {"only"} gives 4 + 3 = 7.
+                StepSelectedIndex = _stepWords[0].Length + (_stepWords.Length > 1 ? 7 : 3);//宽7为"1.->"的长度，"->"可减少至2宽
                 Select(0, StepSelectedIndex);
             }
         }

@@ -89,10 +89,17 @@ namespace BaseInfos.util
 				{
 					Process p = aps[i];
 					// Case-sensitive substring test: any running process whose name contains "Wow"
-					// blocks the change.
-					if (p.ProcessName.Contains("Wow"))
+					// blocks the change. A process that ended during the scan has no name and is
+					// not counted.
+					try
 					{
-						return -1;
+						if (p.ProcessName.Contains("Wow"))
+						{
+							return -1;
+						}
+					}
+					catch (InvalidOperationException)
+					{
 					}
 				}
 

@@ -8,7 +8,7 @@ namespace TelsaLix.zipUntil
     public class ZipUntils
     {
         /// <summary>
-        /// 把 WTF 目录压缩成 zipPath，失败（目录为 null 或不存在也算）返回 false
+        /// 把 WTF 目录压缩成 zipPath，失败（目录为 null 或不存在、zipPath 已存在也算）返回 false
         /// </summary>
         public static bool CompressWowWTF(string wtfDir, string zipPath)
         {
@@ -18,10 +18,6 @@ namespace TelsaLix.zipUntil
             }
             try
             {
-                if (File.Exists(zipPath))
-                {
-                    File.Delete(zipPath);
-                }
                 ZipFile.CreateFromDirectory(wtfDir, zipPath, CompressionLevel.Optimal, true);
                 return true;
             }
