@@ -407,10 +407,11 @@ namespace TelsaLix.AddonSeeker
             }
             catch (Exception e)
             {
-                // The error text is chosen from the exception text. A "404" match means the page
-                // is missing or renamed, a "timeout" match means the request timed out, and
+                // The error text is chosen from the exception text. A "404" match in the message
+                // (a stack trace under Mono carries assembly ids that may hold "404") means the
+                // page is missing or renamed, a "timeout" match means the request timed out, and
                 // anything else is a generic error.
-                if (e != null && e.ToString().Contains("404"))
+                if (e != null && e.Message.Contains("404"))
                 {
                     ei = "网址不存在或改名";
                 }else if (e != null && e.ToString().ToLower().Contains("timeout"))

@@ -471,8 +471,9 @@ namespace TelsaLix.AddonSeeker
             catch (Exception ex)
             {
                 // Sorts the exception into a 404, a timeout or another error by searching its
-                // text. The result is reported through erin.
-                if (ex != null && ex.ToString().Contains("404"))
+                // text (the message for 404, since a stack trace under Mono carries assembly ids
+                // that may hold "404"). The result is reported through erin.
+                if (ex != null && ex.Message.Contains("404"))
                 {
                     erin = "网址不存在或改名";
                 }
