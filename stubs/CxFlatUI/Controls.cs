@@ -24,19 +24,61 @@ namespace CxFlatUI
         public static FontFamily MyIconFontFamily;
     }
 
-    public class CxFlatSimpleButton : Button
+    /// <summary>
+    /// A flat button drawn from its ButtonType: a coloured type fills the button (Primary with the
+    /// theme's colour when it paints) and draws the caption in TextColor; the other types draw it
+    /// in ForeColor on BackColor. The caption is centred over the whole button.
+    /// </summary>
+    public abstract class FlatButtonBase : Button
     {
-        public ButtonType ButtonType { get; set; }
+        private ButtonType mButtonType;
+        private Color mTextColor = Color.White;
+
+        public ButtonType ButtonType
+        {
+            get { return mButtonType; }
+            set { mButtonType = value; Invalidate(); }
+        }
+
+        public Color TextColor
+        {
+            get { return mTextColor; }
+            set { mTextColor = value; Invalidate(); }
+        }
+
+        private Color? FillColor()
+        {
+            switch (mButtonType)
+            {
+                case ButtonType.Primary: return ThemeColors.PrimaryColor;
+                case ButtonType.Success: return Color.FromArgb(103, 194, 58);
+                case ButtonType.Info: return Color.FromArgb(144, 147, 153);
+                case ButtonType.Warning:
+                case ButtonType.Waring: return Color.FromArgb(230, 162, 60);
+                case ButtonType.Danger: return Color.FromArgb(245, 108, 108);
+                default: return null;
+            }
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            Color? fill = FillColor();
+            if (fill.HasValue)
+                using (var brush = new SolidBrush(fill.Value))
+                    e.Graphics.FillRectangle(brush, ClientRectangle);
+            else
+                OnPaintBackground(e);
+            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, fill.HasValue ? mTextColor : ForeColor,
+                TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak);
+        }
+    }
+
+    public class CxFlatSimpleButton : FlatButtonBase
+    {
         public string MyIcon { get; set; }
         public int MyIconFontSize { get; set; }
         public int MyOffsetY { get; set; }
         public string SecondLineText { get; set; }
-
-        public Color TextColor
-        {
-            get { return ForeColor; }
-            set { ForeColor = value; }
-        }
     }
 
     /// <summary>Drawn as a button; CheckedColor is its colour while checked.</summary>
@@ -141,16 +183,7 @@ namespace CxFlatUI
 
 namespace CxFlatUI.Controls
 {
-    public class CxFlatButton : Button
-    {
-        public ButtonType ButtonType { get; set; }
-
-        public Color TextColor
-        {
-            get { return ForeColor; }
-            set { ForeColor = value; }
-        }
-    }
+    public class CxFlatButton : FlatButtonBase { }
 }
 
 namespace CxFlatUI

@@ -49,6 +49,17 @@ namespace TheArtOfDev.HtmlRenderer.WinForms
         public Size MaximumSize { get; set; }
         public string TooltipCssClass { get; set; }
 
+        /// <summary>Drawn by the owner, the tip shows its text on its background with a border.</summary>
+        public HtmlToolTip()
+        {
+            Draw += (s, e) =>
+            {
+                e.DrawBackground();
+                e.DrawBorder();
+                e.DrawText();
+            };
+        }
+
         public new void SetToolTip(Control control, string html)
         {
             base.SetToolTip(control, HtmlText.Of(html));

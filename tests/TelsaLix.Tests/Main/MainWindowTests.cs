@@ -101,7 +101,8 @@ namespace TelsaLix.Tests.Main
                 MainBase.WowPath = game.Path;
                 var button = Get<CxFlatSimpleButton>(form, "OvverideConfigBtn");
                 UiHelper.Call(form, "OvverideConfigBtn_Click", button, EventArgs.Empty);
-                Assert.Contains("从来没有上过线。上一次线吧。", AlertTexts(form));
+                Label hint = form.Controls.OfType<Label>().Single(l => l.Text == "从来没有上过线。上一次线吧。");
+                Assert.True(form.ClientRectangle.Contains(hint.Bounds));
 
                 string config = game.File("WTF/Config.wtf", "SET locale \"zhCN\"\n");
                 // Short processes start and end meanwhile: one that ends while the button looks
@@ -215,11 +216,21 @@ namespace TelsaLix.Tests.Main
             }
         }
 
+        /// <summary>The main page's tool buttons lie whole in the window's client area.</summary>
+        private static void AssertToolButtonsInside(MainLibForm form)
+        {
+            var buttons = Get<Control>(form, "SmallToolsPanel").Controls.Cast<Control>().Concat(new[] { "JumpToTab2Btn", "OvverideConfigBtn",
+                "WowPathSetIconBtn", "WowPathIconButton", "BattlenetIconButton" }.Select(name => Get<Control>(form, name)));
+            foreach (Control button in buttons)
+                Assert.True(form.ClientRectangle.Contains(form.RectangleToClient(button.RectangleToScreen(button.ClientRectangle))), button.Name);
+        }
+
         [Fact]
         public void ToolColumnsFollowThePanelWidth()
         {
             using (var form = Open())
             {
+                AssertToolButtonsInside(form);
                 var panel = Get<Control>(form, "SmallToolsPanel");
                 panel.Width = 640;
                 // 640 gives gaps of 16, columns of 141 and a last column of 169.
@@ -231,6 +242,7 @@ namespace TelsaLix.Tests.Main
 
                 form.Width = 1100;
                 Assert.Equal(1100 - 430, Get<Control>(form, "NewsPanel").Width);
+                AssertToolButtonsInside(form);
             }
         }
 

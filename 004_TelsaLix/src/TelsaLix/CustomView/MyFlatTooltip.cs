@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 using CxFlatUI;
@@ -10,7 +11,7 @@ namespace TelsaLix.CustomView
     public class MyFlatTooltip
     {
         /// <summary>
-        /// 在 control 下方偏移 (offsetX, offsetY) 处显示 size 大小的提示，ms 毫秒后消失
+        /// 在 control 下方偏移 (offsetX, offsetY) 处显示 size 大小的提示（整条在窗口内），ms 毫秒后消失
         /// </summary>
         public static Label ShowInTime(Control control, string text, int ms = 2000, CxFlatAlertBox.AlertType type = CxFlatAlertBox.AlertType.Info,
             Size size = default(Size), int offsetX = 0, int offsetY = 0)
@@ -32,6 +33,9 @@ namespace TelsaLix.CustomView
                 BackColor = ColorOf(type),
             };
             form.Controls.Add(alert);
+            // 提示整条留在窗口内
+            alert.Left = Math.Max(0, Math.Min(alert.Left, form.ClientSize.Width - alert.Width));
+            alert.Top = Math.Max(0, Math.Min(alert.Top, form.ClientSize.Height - alert.Height));
             alert.BringToFront();
 
             var timer = new Timer { Interval = ms };
