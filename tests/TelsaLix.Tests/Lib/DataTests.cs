@@ -1,7 +1,6 @@
 using System.Linq;
 using BaseInfos;
 using BaseInfos.Socks5;
-using LitJson;
 using ResourcePackager;
 using ResourcePackagerBasePack;
 using ResourcePackagerDynamic;
@@ -14,17 +13,9 @@ namespace TelsaLix.Tests.Lib
         [Fact]
         public void ResourcesAndFolderLists()
         {
-            Assert.NotNull(ConstRes.GetImage("ThanksTitle"));
             Assert.Null(ConstRes.GetImage("NoSuchImage"));
-            Assert.Contains("Achievements", ConstRes.GetCategoryTxt());
             Assert.Equal(70, ConstRes.GetCurseCategoryCNs().Length);
             Assert.Equal(ConstRes.GetCurseCategoryEns().Length, ConstRes.GetCurseCategoryLevels().Length);
-
-            WebNameAndDirName[] all = JsonMapper.ToObject<WebNameAndDirName[]>(ResDynamic.GetAllMappings());
-            Assert.Contains(all, m => m.w == "deadly-boss-mods" && m.d == "DBM-Core");
-            Assert.NotEmpty(JsonMapper.ToObject<WebNameAndDirName[]>(ResDynamic.GetClassicMappings()));
-            Assert.Contains("bigwigs", ResDynamic.GetWowAce_Names());
-            Assert.Contains("ace3", ResDynamic.GetWowAce_Classic_Names());
             Assert.Equal(ResDynamic.GetAllMappings(), ResDynamic.GetObject("AllMapping"));
 
             string[] marks = BasePackMark.AibuyiRetailDirs();

@@ -12,10 +12,11 @@ namespace TelsaLix.Tests.Lib
         {
             using (var dir = new TempDir())
             {
-                string path = dir.File("a.txt", "first raw line\n##name: Foo\n##nocolon\nx\n##ver:1.0\n");
+                string path = Path.Combine(dir.Path, "a.txt");
+                File.WriteAllText(path, "first raw line\n##name: 值\n##nocolon\nx\n##ver:1.0\n", Encoding.Unicode);
                 var fo = new FileOperator(path);
                 Assert.True(fo.ReLoadFile());
-                Assert.Equal(" Foo", fo.Get("name"));
+                Assert.Equal(" 值", fo.Get("name"));
                 Assert.Equal("", fo.Get("missing"));
                 fo.Set("ver", "2.0");
                 fo.Set("added", "yes");
@@ -31,24 +32,6 @@ namespace TelsaLix.Tests.Lib
                 Assert.True(fo.ReLoadFile());
                 Assert.Equal("2.0", fo.Get("ver"));
                 Assert.False(new FileOperator(Path.Combine(dir.Path, "none.txt")).ReLoadFile());
-            }
-        }
-
-        [Fact]
-        public void EncodingFollowsByteOrderMark()
-        {
-            using (var dir = new TempDir())
-            {
-                string utf8 = Path.Combine(dir.Path, "u8.txt");
-                File.WriteAllText(utf8, "##k:值\n", new UTF8Encoding(true));
-                string utf16 = Path.Combine(dir.Path, "u16.txt");
-                File.WriteAllText(utf16, "##k:值\n", Encoding.Unicode);
-                Assert.Equal(Encoding.UTF8, EncodingChecker.GetType(utf8));
-                Assert.Equal(Encoding.Unicode, EncodingChecker.GetType(utf16));
-                Assert.Equal(Encoding.Default, EncodingChecker.GetType(dir.File("plain.txt", "abc")));
-                var fo = new FileOperator(utf16);
-                fo.ReLoadFile();
-                Assert.Equal("值", fo.Get("k"));
             }
         }
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
-using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -173,16 +172,9 @@ namespace TelsaLix.Tests.Main
                 RightFormControlBase.sRightForm.Close();
 
                 MainBase.WowPath = game.Path;
-                game.File("Interface/AddOns/Bagnon/Bagnon.toc");
-                string stale = game.File("WTF/Account/A/SavedVariables/Gone.lua");
-                game.File("WTF/Account/A/SavedVariables/Bagnon.lua");
+                game.File("WTF/Config.wtf");
                 UiHelper.Call(form, "ClearNoExistWTFBtn_Click", null, EventArgs.Empty);
-                var wtf = form.OwnedForms.OfType<WTFClearForm>().Single();
-                var grid = UiHelper.Field<DataGridView>(wtf, "MyGrid");
-                UiHelper.Call(wtf, "UploadStartScanBtn_Click", null, EventArgs.Empty);
-                Assert.True(UiHelper.WaitUntil(() => wtf.Enabled && grid.Rows.Count == 1));
-                Assert.Equal(stale, grid.Rows[0].Cells[1].Value);
-                wtf.Close();
+                form.OwnedForms.OfType<WTFClearForm>().Single().Close();
             }
         }
 

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using CxFlatUI;
 using TelsaLix.UI;
 using Xunit;
 
@@ -139,6 +138,8 @@ namespace TelsaLix.Tests.Windows
                 game.File("WTF/Account/A/SavedVariables/Bagnon.lua");
                 string old = game.File("WTF/Account/A/SavedVariables/OldAddon.lua");
                 string kept = game.File("WTF/Account/A/SavedVariables/Stale.lua.bak");
+                game.File("WTF/Account/A/SavedVariables/Blizzard_Console.lua");
+                game.File("WTF/Account/A/SavedVariables/notes.txt");
                 var form = new WTFClearForm(wtf, new List<DirInfo> { new DirInfo { dirname = "Bagnon" } }, new List<DirInfo>());
                 form.Show();
                 var grid = UiHelper.Field<DataGridView>(form, "MyGrid");
