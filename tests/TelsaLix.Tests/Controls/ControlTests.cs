@@ -124,7 +124,10 @@ namespace TelsaLix.Tests.Controls
             var tabs = new VeticalSkinTabControl { Dock = DockStyle.Fill, ThemeColor = Color.Red };
             tabs.TabPages.Add(new TabPage("本地"));
             tabs.TabPages.Add(new TabPage("在线插件"));
-            using (UiHelper.Host(tabs))
+            // Six tabs: one more than there are tab fonts.
+            for (int i = 3; i <= 6; i++)
+                tabs.TabPages.Add(new TabPage("页" + i));
+            using (UiHelper.Host(tabs, 800))
             {
                 tabs.Alignment = TabAlignment.Top;
                 using (Bitmap top = UiHelper.Draw(tabs))

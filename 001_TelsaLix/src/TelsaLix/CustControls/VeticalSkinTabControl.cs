@@ -26,8 +26,8 @@ namespace TelsaLix.CustControls
             SizeMode = TabSizeMode.Fixed;
             ItemSize = new Size(120, 40);
 
-            // One font per tab position, picked by index in OnPaint, so only the first five tabs
-            // have a font.
+            // One font per tab position, picked by index in OnPaint; tabs past the fifth use the
+            // fifth tab's font.
             _STabFonts = new Font[5];
             if (IconFontFamily != null) {
                 _STabFonts[0] = new Font(IconFontFamily, 22f, FontStyle.Regular,
@@ -162,7 +162,7 @@ namespace TelsaLix.CustControls
 
                         using (Brush brush = new SolidBrush(_themeColor))
                         {
-                            g.DrawString(TabPages[i].Text.ToUpper(), _STabFonts[i], brush, mRect, StringAlign.Center);
+                            g.DrawString(TabPages[i].Text.ToUpper(), _STabFonts[Math.Min(i, _STabFonts.Length - 1)], brush, mRect, StringAlign.Center);
                         }
                     }
                     else
@@ -181,7 +181,7 @@ namespace TelsaLix.CustControls
                             mRect.X += 1;
                         }
 
-                        g.DrawString(TabPages[i].Text.ToUpper(), _STabFonts[i], Brushes.DimGray, mRect, StringAlign.Center);
+                        g.DrawString(TabPages[i].Text.ToUpper(), _STabFonts[Math.Min(i, _STabFonts.Length - 1)], Brushes.DimGray, mRect, StringAlign.Center);
                     }
                 }
             }
@@ -196,13 +196,16 @@ namespace TelsaLix.CustControls
                     if (i == SelectedIndex)
                     {
                         //当前页的位置，为指定颜色填充一个矩形框
-                        g.FillRectangle(new SolidBrush(_themeColor), 
-                            GetTabRect(i).X + 3, ItemSize.Height - 3, ItemSize.Width - 6, 3);
+                        using (Brush brush = new SolidBrush(_themeColor))
+                        {
+                            g.FillRectangle(brush,
+                                GetTabRect(i).X + 3, ItemSize.Height - 3, ItemSize.Width - 6, 3);
 
-                        //指定TabControl当前显示的Tag标签的字体颜色为_themeColor颜色
-                        g.DrawString(TabPages[i].Text.ToUpper(), _STabFonts[i],
-                            new SolidBrush(_themeColor),
-                            GetTabRect(i), StringAlign.Center);
+                            //指定TabControl当前显示的Tag标签的字体颜色为_themeColor颜色
+                            g.DrawString(TabPages[i].Text.ToUpper(), _STabFonts[Math.Min(i, _STabFonts.Length - 1)],
+                                brush,
+                                GetTabRect(i), StringAlign.Center);
+                        }
                     }
                     else
                     {
@@ -210,17 +213,29 @@ namespace TelsaLix.CustControls
                         if (i == enterIndex && enterFlag)
                         {
                             //鼠标指针停留在的Tag标签上，绘制一个半透明的矩形框
-                            g.FillRectangle(new SolidBrush(Color.FromArgb(150,_themeColor)),
-                                GetTabRect(i).X + 3, ItemSize.Height - 3, ItemSize.Width - 6, 3);
+                            using (Brush brush = new SolidBrush(Color.FromArgb(150,_themeColor)))
+                            {
+                                g.FillRectangle(brush,
+                                    GetTabRect(i).X + 3, ItemSize.Height - 3, ItemSize.Width - 6, 3);
+                            }
                         }
 
-                        g.DrawString(TabPages[i].Text.ToUpper(), _STabFonts[i],
-                            new SolidBrush(Color.Black),
+                        g.DrawString(TabPages[i].Text.ToUpper(), _STabFonts[Math.Min(i, _STabFonts.Length - 1)],
+                            Brushes.Black,
                             GetTabRect(i), StringAlign.Center);
                     }
                 }
             }
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                foreach (Font font in _STabFonts)
+                    font.Dispose();
+            }
+            base.Dispose(disposing);
+        }
     }
 }

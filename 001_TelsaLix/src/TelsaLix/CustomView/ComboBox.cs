@@ -149,7 +149,9 @@ namespace TelsaLix.CustomView
                     //画最外面的一层的边框
                     ControlPaint.DrawBorder(g, new Rectangle(0, 0, this.Width, this.Height), Color.White, ButtonBorderStyle.Solid);
                     g.DrawPath(p, path);
+                    p.Dispose();
                 }
+                path.Dispose();
                 ReleaseDC(m.HWnd, hDC);
             } 
         }
@@ -229,8 +231,11 @@ namespace TelsaLix.CustomView
 
        private void DrawBorder()
         {
-            ControlPaint.DrawBorder(this.CreateGraphics(), new Rectangle(0, 0, this.Width, this.Height),
-                Color.White, ButtonBorderStyle.None);
+            using (Graphics g = this.CreateGraphics())
+            {
+                ControlPaint.DrawBorder(g, new Rectangle(0, 0, this.Width, this.Height),
+                    m_BorderColorOut, m_BorderColorStyle);
+            }
         }
 
         /// <summary>
@@ -312,6 +317,7 @@ namespace TelsaLix.CustomView
                     ThemeColors.PrimaryColor, ThemeColors.LightPrimary, LinearGradientMode.Vertical);
                 Rectangle rect = new Rectangle(3, e.Bounds.Y, e.Bounds.Width - 5, e.Bounds.Height - 2); //增加偏移，处理颜色填充下移
                 e.Graphics.FillRectangle(myBr, rect);  //用画刷来渐变色填充整个矩形
+                myBr.Dispose();
             }
             else
             {
@@ -320,6 +326,7 @@ namespace TelsaLix.CustomView
                 System.Drawing.SolidBrush myBrush = new System.Drawing.SolidBrush(
                      Color.FromArgb(255, 255, 255));
                 e.Graphics.FillRectangle(myBrush, e.Bounds);
+                myBrush.Dispose();
             }
 
             // Entries that are not ComboBoxItem fail this cast.
@@ -343,6 +350,7 @@ namespace TelsaLix.CustomView
                 StringFormat strFmt = new StringFormat { LineAlignment = StringAlignment.Center };
                 e.Graphics.DrawString(valueText, Font, FontBrush ?? 
                     (selected ? Brushes.White : Brushes.Black), rect, strFmt);
+                strFmt.Dispose();
             }
             else
             {
@@ -352,6 +360,7 @@ namespace TelsaLix.CustomView
                 StringFormat strFmt = new StringFormat { LineAlignment = StringAlignment.Center };
                 e.Graphics.DrawString(valueText, Font, FontBrush ?? 
                     (selected ? Brushes.White : Brushes.Black), rect, strFmt);
+                strFmt.Dispose();
             }
         }
     }

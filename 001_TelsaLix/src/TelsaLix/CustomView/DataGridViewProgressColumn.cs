@@ -45,7 +45,8 @@ namespace TelsaLix.CustomView
             // background are not drawn either.
             if (value == null)
             {
-                g.FillRectangle(new SolidBrush(cellStyle.BackColor), cellBounds.X, cellBounds.Y, cellBounds.Width, cellBounds.Height);
+                using (Brush back = new SolidBrush(cellStyle.BackColor))
+                    g.FillRectangle(back, cellBounds.X, cellBounds.Y, cellBounds.Width, cellBounds.Height);
                 return;
             }
             int drawWidth;
@@ -69,8 +70,11 @@ namespace TelsaLix.CustomView
             {
 
 
-                g.FillRectangle(new SolidBrush(Color.FromArgb(163, 189, 242)), cellBounds.X + 2, cellBounds.Y + 2,
-                     Convert.ToInt32((percent * cellBounds.Width) - 4), cellBounds.Height - 4);
+                using (Brush bar = new SolidBrush(Color.FromArgb(163, 189, 242)))
+                {
+                    g.FillRectangle(bar, cellBounds.X + 2, cellBounds.Y + 2,
+                         Convert.ToInt32((percent * cellBounds.Width) - 4), cellBounds.Height - 4);
+                }
 
 
 
@@ -81,7 +85,8 @@ namespace TelsaLix.CustomView
             {
                 if (DataGridView.CurrentRow.Index == rowIndex)
                 {
-                    g.DrawString(drawWidth.ToString() + "%", cellStyle.Font, new SolidBrush(cellStyle.SelectionForeColor), cellBounds.X + 6, cellBounds.Y + 2);
+                    using (Brush selectedFore = new SolidBrush(cellStyle.SelectionForeColor))
+                        g.DrawString(drawWidth.ToString() + "%", cellStyle.Font, selectedFore, cellBounds.X + 6, cellBounds.Y + 2);
                 }
                 else
                 {
@@ -89,7 +94,7 @@ namespace TelsaLix.CustomView
 
                 }
             }
-
+            cellForegroud.Dispose();
         }
     }
 }

@@ -163,6 +163,9 @@ namespace VelreTec.CustomView
                 pe.Graphics.DrawString("☆", this.Font, iconTextBrush, r, iconTextFormat);
             }
             pe.Graphics.DrawString(IFP_Text, Font, textBrush, r, textFormat);
+            if (iconTextBrush != textBrush)
+                iconTextBrush.Dispose();
+            textBrush.Dispose();
             base.OnPaint(pe);
         }
         private Font GetIconFont()
