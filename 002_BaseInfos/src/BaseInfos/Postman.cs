@@ -46,7 +46,7 @@ namespace BaseInfos
 		public bool SendMail()
 		{
 			bool ans = true;
-			SmtpClient smtpClient = new SmtpClient();
+			using SmtpClient smtpClient = new SmtpClient();
 			smtpClient.Credentials = new NetworkCredential(mail_account, mail_pwd);
 			smtpClient.Host = host;
 			if (int.TryParse(XmlConfig.XML().Read("smtp_port"), out int port))
@@ -54,7 +54,7 @@ namespace BaseInfos
 				smtpClient.Port = port;
 			}
 
-			MailMessage message = new MailMessage();
+			using MailMessage message = new MailMessage();
 
 			MailAddress fromAddress = new MailAddress(mail_account);
 			message.From = fromAddress;

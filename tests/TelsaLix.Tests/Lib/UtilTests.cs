@@ -28,9 +28,10 @@ namespace TelsaLix.Tests.Lib
                 Assert.Contains("## ver:2.0", lines);
                 Assert.Contains("## added:yes", lines);
                 Assert.DoesNotContain(lines, l => l.Contains("name") || l.Contains("nocolon"));
-                Assert.Equal("", fo.Get("ver"));
-                Assert.True(fo.ReLoadFile());
+                // A second flush keeps what the first one wrote.
                 Assert.Equal("2.0", fo.Get("ver"));
+                fo.Set("more", "1", true);
+                Assert.Equal(new[] { "first raw line", "x", "## ver:2.0", "## added:yes", "## more:1" }, File.ReadAllLines(path));
                 Assert.False(new FileOperator(Path.Combine(dir.Path, "none.txt")).ReLoadFile());
             }
         }

@@ -41,9 +41,11 @@ namespace TelsaLix.Tests.Web
             Assert.Equal(new[] { "Bags" }, bagnon.categorys);
             Assert.Equal(2, bagnon.OLFilterIndex);
 
-            Sites.Page("https://www.curseforge.com/wow/addons/search?search=bag", Row);
+            // A row without counts or dates is listed too.
+            Sites.Page("https://www.curseforge.com/wow/addons/search?search=bag", Row
+                + "<div class=\"my-2\"><div class=\"flex mb-2 -mx-1\"><div class=\"px-1\"><a class=\"button button--hollow\" href=\"/wow/addons/baggins/download\">Download</a></div></div></div>");
             int pages = 0;
-            Assert.Equal(new[] { "bagnon" }, seeker.Search("bag", 0, 0, out error, ref pages).Keys);
+            Assert.Equal(new[] { "bagnon", "baggins" }, seeker.Search("bag", 0, 0, out error, ref pages).Keys);
             Assert.Equal(1, pages);
         }
 
@@ -51,7 +53,7 @@ namespace TelsaLix.Tests.Web
         public void DetailWithScreenshotsAndUpdateTime()
         {
             var seeker = Seeker();
-            Sites.Page("https://www.curseforge.com/wow/addons/bagnon", "<div class=\"flex flex-col mt-auto mb-auto\"><div><span>Last Updated: 1600000000</span></div><div><span>\nGame Version: 9.0.2</span></div></div>\r\n"
+            Sites.Page("https://www.curseforge.com/wow/addons/bagnon", "<div class=\"flex flex-col mt-auto mb-auto\"><div><span>Last Updated: <abbr class=\"tip standard-date standard-datetime\" data-epoch=\"1600000000\">Sep 13, 2020</abbr></span></div><div><span>\nGame Version: 9.0.2</span></div></div>\r\n"
                 + "<div class=\"box p-4 pb-2 project-detail__content\"><p>Great bags</p></div>\r\n"
                 + "<div class=\"pb-4 border-b border-gray--100 lg:flex flex-col mt-3\"><div class=\"flex mb-2\"><span>\r\nTuller</span>\r\n</div></div>\r\n"
                 + "<div class=\"cf-sidebar-wrapper\"><a class=\"overflow-tip truncate\">9.0.1</a></div>");

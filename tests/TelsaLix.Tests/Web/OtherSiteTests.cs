@@ -36,7 +36,8 @@ namespace TelsaLix.Tests.Web
         {
             Sites.Use();
             IAddonWebsite ace = Outter.Instance.GetSeeker("ace");
-            Sites.Page("https://www.wowace.com/addons/bosses?filter-sort=4", ProjectList("bigwigs", "BigWigs"));
+            // Two add-ons of one name: the later one stays, and the page is read on.
+            Sites.Page("https://www.wowace.com/addons/bosses?filter-sort=4", ProjectList("bigwigs-old", "BigWigs") + ProjectList("bigwigs", "BigWigs"));
             int total = 0;
             var sort = new List<FilterTemplate> { new TelsaLix.kit.SortType { Value = "4" } };
             AddonObject bigwigs = ace.GetPageList("/wow/addons/bosses", 0, 0, out string error, ref total, sort, 1)["BigWigs"];
@@ -208,10 +209,11 @@ namespace TelsaLix.Tests.Web
             Sites.Use();
             IAddonWebsite w178 = Outter.Instance.GetSeeker("178");
             // Ten add-ons a page: page 3 starts at offset 20, in the sort's own list.
-            Sites.Page("http://wowui.178.com/wow/0_800/hot/20", Item178("/wow/2020/1.html", "DBM"));
+            Sites.Page("http://wowui.178.com/wow/0_800/hot/20", "<div class=\"pageCut\"><a>1</a><a>4</a><a>下一页</a></div>" + Item178("/wow/2020/1.html", "DBM"));
             int total = 0;
             var sort = new List<FilterTemplate> { new FilterTemplate { Value = "hot" } };
             var dbm = (TelsaLix.PrefStorage.AddonObject178)w178.GetPageList("", 0, 0, out string error, ref total, sort, 3)["/wow/2020/1.html"];
+            Assert.Equal(4, total);
             Assert.Equal(("DBM", "boss mod", "http://wowui.178.com/down/DBM.zip", "2020-10-01", "1000", "9.0", "178"),
                 (dbm.addonname, dbm.description, dbm.downzip, dbm.updated, dbm.downloaded, dbm.version, dbm.webType));
 

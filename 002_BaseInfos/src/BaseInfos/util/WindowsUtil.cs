@@ -13,8 +13,8 @@ namespace BaseInfos.util
             string moAddr = null;
             try
             {
-                ManagementClass mc = new ManagementClass("Win32_NetworkAdapterConfiguration");
-                ManagementObjectCollection moc = mc.GetInstances();
+                using ManagementClass mc = new ManagementClass("Win32_NetworkAdapterConfiguration");
+                using ManagementObjectCollection moc = mc.GetInstances();
                 foreach (ManagementObject mo in moc)
                 {
                     // Convert.ToBoolean treats a missing value as false rather than throwing.
@@ -42,14 +42,15 @@ namespace BaseInfos.util
             try
             {
                 string MACAddress = string.Empty;
-                ManagementClass mc = new ManagementClass("Win32_NetworkAdapterConfiguration");
-                ManagementObjectCollection moc = mc.GetInstances();
+                using ManagementClass mc = new ManagementClass("Win32_NetworkAdapterConfiguration");
+                using ManagementObjectCollection moc = mc.GetInstances();
                 foreach (ManagementObject mo in moc)
                 {
                     if ((bool)mo["IPEnabled"] == true)
                     {
                         MACAddress = mo["MacAddress"].ToString();
                     }
+                    mo.Dispose();
                 }
                 return MACAddress;
             }

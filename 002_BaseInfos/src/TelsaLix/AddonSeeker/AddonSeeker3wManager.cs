@@ -29,14 +29,14 @@ namespace TelsaLix.AddonSeeker
         {
             long ret;
             // A failed parse leaves ret at 0, so 0 stands for "no readable update time". Updated
-            // holds whatever text followed "Last Updated:" on the page.
+            // holds the seconds of the date after "Last Updated:" on the page.
             long.TryParse(GetAddonSelf(webname).Updated, out ret);
             return ret;
         }
 
         public AddonSelf GetAddonSelf(string webname, bool withPictures = false, bool withChangelogs = false)
         {
-            string url = $"https://www.curseforge.com/wow/addons/{"/" + webname}";// 插件详页
+            string url = $"https://www.curseforge.com/wow/addons/{webname}";// 插件详页
             // The result is returned even when the page cannot be loaded. In that case only
             // Webtype is set, so callers must check Webname or the other fields before using them.
             AddonSelf ret = new AddonSelf();
@@ -66,7 +66,9 @@ namespace TelsaLix.AddonSeeker
                         string txt = node.InnerText.Replace("\n", "").Replace("\r", "").Trim();
                         if (txt.Contains("Last Updated:"))
                         {
-                            ret.Updated = txt.Replace("Last Updated:", "").Trim();
+                            // The date's abbr carries its seconds in data-epoch, as in the lists;
+                            // without one the shown text is kept.
+                            ret.Updated = node.SelectSingleNode(".//abbr")?.GetAttributeValue("data-epoch", null) ?? txt.Replace("Last Updated:", "").Trim();
                         }
                         else if (txt.Contains("Game Version:"))
                         {
@@ -530,9 +532,9 @@ namespace TelsaLix.AddonSeeker
 
                     // addon感觉不靠谱，单个插件跳转过去的数据准确
                     var descs = li.SelectNodes(".//div[@class='flex my-1']//span");
-                    // SelectNodes returns null when a row has no such spans, and this foreach then
-                    // throws.
-                    foreach (var node in descs)
+                    // SelectNodes returns null when a row has no such spans; the row then keeps no
+                    // counts or dates.
+                    foreach (var node in descs ?? Enumerable.Empty<HtmlNode>())
                     {
                         string tp = node.InnerText;
                         if (tp.Contains("Downloads"))
@@ -694,8 +696,7 @@ namespace TelsaLix.AddonSeeker
         public Dictionary<string, AddonObject> Search(string queryWords, int wowPathIndex, int filterIndex, out string errorInfo, ref int total, int pageNum = 1)
         {
 
-            // queryWords is appended without URL encoding.
-            string url = "https://www.curseforge.com/wow/addons/search?search=" + queryWords ;
+            string url = "https://www.curseforge.com/wow/addons/search?search=" + Uri.EscapeDataString(queryWords) ;
 
             if (pageNum > 1)
             {
@@ -706,7 +707,17 @@ namespace TelsaLix.AddonSeeker
             
             Dictionary<string, AddonObject> addon_dic = new Dictionary<string, AddonObject>();
 
-            GetCurseAddonsInner(url, addon_dic, wowPathIndex, filterIndex, ref total, out errorInfo);
+            try
+            {
+                GetCurseAddonsInner(url, addon_dic, wowPathIndex, filterIndex, ref total, out errorInfo);
+            }
+            catch (Exception e)
+            {
+                // As in GetPageList: the rows read before the failure are returned with a generic
+                // error.
+                ALog.D("ThreeWCurseWebsite::Search :" + e.ToString());
+                errorInfo = "其他错误";
+            }
 
             return addon_dic;
         }
@@ -940,13 +951,13 @@ namespace TelsaLix.AddonSeeker
 
             try
             {
-                var url = $"https://www.wowace.com/search?search=" + queryWords;
+                var url = $"https://www.wowace.com/search?search=" + Uri.EscapeDataString(queryWords);
 
                 if (pageNum > 1)
                 {
                     // Later pages need the provider and page keys. Page 1 uses the plain search
                     // URL.
-                    url = $"https://www.wowace.com/search?projects-page=" + pageNum +"&providerIdent=projects" + "&search=" + queryWords;
+                    url = $"https://www.wowace.com/search?projects-page=" + pageNum +"&providerIdent=projects" + "&search=" + Uri.EscapeDataString(queryWords);
                 }
 
                 HtmlNode rootNode = BaseHtmlUntil.GetUrlRootNode(url, out errorInfo, "utf-8");
@@ -1049,9 +1060,9 @@ namespace TelsaLix.AddonSeeker
                         addon.updated = updates.GetAttributeValue("data-epoch", "");
                     }                    
 
-                    // Results are keyed by display name, not by webname. Two projects with the
-                    // same name make Add throw, and the catch keeps the earlier rows.
-                    addon_dic.Add(addon.addonname, addon);
+                    // Results are keyed by display name, not by webname. A later project with the
+                    // same name replaces the earlier one.
+                    addon_dic[addon.addonname] = addon;
                 }
             }
             catch (Exception e)

@@ -718,9 +718,9 @@ namespace TelsaLix.AddonSeeker
                     //更新时间
                     item.updated = one.SelectSingleNode(".//abbr[@class='tip standard-date standard-datetime']").GetAttributeValue("data-epoch", "");
 
-                    // Dictionary.Add throws on a duplicate addon name. It also throws on a null
-                    // name, which happens when both name and webname are missing.
-                    addon_dic.Add(item.addonname, item);
+                    // A later add-on with the same name replaces the earlier one. A null name,
+                    // which happens when both name and webname are missing, throws.
+                    addon_dic[item.addonname] = item;
                 }
             }
         }
@@ -838,7 +838,7 @@ namespace TelsaLix.AddonSeeker
                         {
                             string key = Utils.GetWordsWithin(v.OuterHtml, "filter-game-version-gameversion-", "\"");
 
-                            if (IsClassicGameVersion(v.Id))
+                            if (IsClassicGameVersion(key))
                             {
                                 cc = true;
                             }

@@ -124,8 +124,9 @@ namespace TelsaLix.AddonSeeker
             return GetRecentDownloadUrl(webname);
         }
         /// <summary>
-        /// Parse exceptions are logged and the partial dictionary is returned. errorInfo is then
-        /// set to null, which also overwrites any fetch error. total_page is never changed here.
+        /// Parse exceptions are logged and the partial dictionary is returned with errorInfo null;
+        /// a fetch error returns before that. total_page becomes the largest page number in the
+        /// pager of a page that was read.
         /// </summary>
         private Dictionary<string, AddonObject> GetPageListInner(string real_url, ref int total_page, out string errorInfo)
         {
@@ -136,6 +137,19 @@ namespace TelsaLix.AddonSeeker
                 if (root == null) // 网络错误
                 {
                     return list_item;
+                }
+
+                total_page = 1;
+                HtmlAgilityPack.HtmlNodeCollection page_as = root.SelectNodes("//div[@class='pageCut']//a");
+                if (page_as != null)
+                {
+                    foreach (HtmlAgilityPack.HtmlNode one in page_as)
+                    {
+                        if (BaseHtmlUntil.IsNum(one.InnerText) && System.Convert.ToInt32(one.InnerText) > total_page)
+                        {
+                            total_page = System.Convert.ToInt32(one.InnerText);
+                        }
+                    }
                 }
 
                 HtmlAgilityPack.HtmlNodeCollection li_a = root.SelectNodes("//div[@class='item']");
@@ -198,9 +212,8 @@ namespace TelsaLix.AddonSeeker
 
         public Dictionary<string, AddonObject> Search(string queryWords, int wowPathIndex, int filterIndex, out string errorInfo, ref int total, int pageNum = 1)
         {
-            // The query is appended without encoding. pageNum is not used, so every call returns
-            // the first results page.
-            string real_url = "http://wowui.178.com/wow/?k=" + queryWords;
+            // pageNum is not used, so every call returns the first results page.
+            string real_url = "http://wowui.178.com/wow/?k=" + System.Uri.EscapeDataString(queryWords);
             return GetPageListInner(real_url, ref total, out errorInfo);
         }
 

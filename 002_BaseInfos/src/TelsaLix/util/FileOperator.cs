@@ -228,7 +228,7 @@ namespace TelsaLix.util
         }
 
         /// <summary>
-        /// 将key/value键值写入文件，并删除节点内容
+        /// 将key/value键值写入文件，并从写好的文件重新加载节点内容
         /// </summary>
         public void FlushFile()
         {
@@ -240,9 +240,9 @@ namespace TelsaLix.util
             }
 
             string fileName = Path.GetFileName(FilePath);
-            // The temporary file is put in the root of the target's drive, not its folder, with 16
-            // random characters before the file name.
-            string tempFileName = Path.GetPathRoot(FilePath) + getRandomStr(16) + fileName;
+            // The temporary file is put in the target's own folder, with 16 random characters
+            // before the file name.
+            string tempFileName = Path.Combine(Path.GetDirectoryName(FilePath), getRandomStr(16) + fileName);
             StreamWriter sw = new StreamWriter(tempFileName, true, mFileEncoding);
             try
             {
@@ -269,9 +269,9 @@ namespace TelsaLix.util
                 //拷贝文件
                 File.Delete(FilePath);
                 File.Move(tempFileName, FilePath);
-                // After a successful flush the in-memory entries are cleared, so Get returns ""
-                // until ReLoadFile is called again.
-                FileInfo.Clear();
+                // After a successful flush the entries are read back from the written file, so a
+                // later Set and flush keeps them.
+                LoadFile(FilePath);
             }
             catch (Exception ex)
             {

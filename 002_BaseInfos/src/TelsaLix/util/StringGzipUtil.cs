@@ -73,7 +73,7 @@ namespace TelsaLix.util
         /// </summary>
         private byte[] DecompressInner(byte[] zippedData)
         {
-            GZipStream ms = new GZipStream(new MemoryStream(zippedData), CompressionMode.Decompress); ;
+            using GZipStream ms = new GZipStream(new MemoryStream(zippedData), CompressionMode.Decompress); ;
             MemoryStream outBuffer = new MemoryStream();
             byte[] block = new byte[1024];
             // Reads in 1024-byte blocks until Read returns 0, since the decompressed size is not
