@@ -135,6 +135,8 @@ namespace TelsaLix.UI
             //把创建的菜单项添加到菜单中
             contextMenu1.Items.AddRange(new ToolStripItem[] { tsm0, tsm1, tsm2, tsm3,tsm4,tsm5, tsm6, tsm7, tsm8, tsm9, tsm10, tsm11 });
 
+            //关闭后释放菜单（点击的菜单项先处理完）
+            contextMenu1.Closed += (s, a) => contextMenu1.BeginInvoke(new Action(contextMenu1.Dispose));
             //在指定的位置显示菜单
             contextMenu1.Show(Control.MousePosition.X - 70, Control.MousePosition.Y + 5);
         }

@@ -24,6 +24,10 @@ namespace TelsaLix.UI
 		private readonly System.Drawing.Text.PrivateFontCollection MyIconFont = new System.Drawing.Text.PrivateFontCollection();
 		private Font IconFontNormal;
 		/// <summary>
+		/// 图标字体；iconfont.dll 没能加载时用默认字体
+		/// </summary>
+		private FontFamily IconFamily => MyIconFont.Families.Length > 0 ? MyIconFont.Families[0] : FontFamily.GenericSansSerif;
+		/// <summary>
 		/// 战网、Wow.exe、设置目录三个图标按钮各自的提示是否已经显示过
 		/// </summary>
 		private readonly int[] EnterMouseLeftIconBtn = new int[3];
@@ -64,12 +68,11 @@ namespace TelsaLix.UI
 		protected virtual bool BeforeInitUI()
 		{
 			// The font file has to be registered before Families is read below. If it is missing
-			// or unreadable, reading Families[0] throws and the method reports failure.
-			MyIconFont.AddFontFile("iconfont.dll");
-
-
+			// or unreadable, registering it or reading Families[0] throws and the method reports
+			// failure.
 			try
 			{
+				MyIconFont.AddFontFile("iconfont.dll");
 				int defaultPriority = 0;
 				// GdiCharSet 1 is DEFAULT_CHARSET. The glyphs are private-use code points in the
 				// icon font, so the size is given in pixels rather than points.
@@ -92,6 +95,10 @@ namespace TelsaLix.UI
 
 		protected virtual void AfterInitUI(bool alertError)
 		{
+			if (alertError)
+			{
+				AlertMissDllException();
+			}
 			// Each icon glyph sits at a different height in the font, so the vertical offset is
 			// set per label.
 			IconLabel3Updater.MyOffsetY = 2;
@@ -107,10 +114,10 @@ namespace TelsaLix.UI
 			IconLabel1EmailFeedback.MyIcon = "\uE7AD";
 
 
-			WarcraftLabel1.Font = new System.Drawing.Font(MyIconFont.Families[0], 84, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(1)));
-			WarcraftLabel2.Font = new System.Drawing.Font(MyIconFont.Families[0], 45, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(1)));
+			WarcraftLabel1.Font = new System.Drawing.Font(IconFamily, 84, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(1)));
+			WarcraftLabel2.Font = new System.Drawing.Font(IconFamily, 45, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(1)));
 
-			WarcraftLabel3.Font = new System.Drawing.Font(MyIconFont.Families[0], 13, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(1)));
+			WarcraftLabel3.Font = new System.Drawing.Font(IconFamily, 13, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(1)));
 
 			WarcraftLabel1.ForeColor = WarcraftLabel3.ForeColor = Color.Black;
 			WarcraftLabel2.ForeColor = WarcraftLabel3.ForeColor = Color.Black;
@@ -124,9 +131,9 @@ namespace TelsaLix.UI
 
 		protected void InitWowAndBattleBtns()
 		{
-			WowPathIconButton.Font = new System.Drawing.Font(MyIconFont.Families[0], 18, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(1)));
-			BattlenetIconButton.Font = new System.Drawing.Font(MyIconFont.Families[0], 20, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(1)));
-			WowPathSetIconBtn.Font = new System.Drawing.Font(MyIconFont.Families[0], 20, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(1)));
+			WowPathIconButton.Font = new System.Drawing.Font(IconFamily, 18, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(1)));
+			BattlenetIconButton.Font = new System.Drawing.Font(IconFamily, 20, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(1)));
+			WowPathSetIconBtn.Font = new System.Drawing.Font(IconFamily, 20, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(1)));
 
 
 
@@ -652,7 +659,9 @@ namespace TelsaLix.UI
             mi1,
             mi2,
             mi3});
-			// A new menu is built on every click and opened at the cursor.
+			// A new menu is built on every click and opened at the cursor; once closed, and after
+			// the clicked item has run, it is disposed.
+			menuStrip.Closed += (s, a) => menuStrip.BeginInvoke(new Action(menuStrip.Dispose));
 			menuStrip.Show(System.Windows.Forms.Control.MousePosition.X, System.Windows.Forms.Control.MousePosition.Y);
 		}
 

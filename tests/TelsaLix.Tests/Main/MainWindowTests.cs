@@ -60,6 +60,22 @@ namespace TelsaLix.Tests.Main
                 Assert.Equal(ThemeColors.PrimaryColor, form.BackColor);
                 Assert.NotNull(Get<PictureBox>(form, "MyThemeBtn").Image);
             }
+
+            // Without the icon font file the window still opens and says a file is missing.
+            string folder = Environment.CurrentDirectory;
+            using (var empty = new TempDir())
+            {
+                Environment.CurrentDirectory = empty.Path;
+                try
+                {
+                    using (var form = Open())
+                        Assert.Equal("丢失部分重要文件！请去网盘下载一次！", Get<Control>(form, "AlertNotFile").Text);
+                }
+                finally
+                {
+                    Environment.CurrentDirectory = folder;
+                }
+            }
         }
 
         [Fact]
