@@ -134,9 +134,9 @@ namespace OtherForms
             }
             
             // A host that fails this check forces the mode back to none and saves that, so a mode
-            // click never stores http or Socks5 with such a host. The check runs even when none
-            // was the choice.
-            if (Uri.CheckHostName(IPTextBox.Text.Trim()) == UriHostNameType.Unknown)
+            // click never stores http or Socks5 with such a host. None needs no host, so it is not
+            // checked.
+            if (mSelectedMod != 0 && Uri.CheckHostName(IPTextBox.Text.Trim()) == UriHostNameType.Unknown)
             {
                 MsgBox.ShowError("IP错误！", null, "错误...");
                 mSelectedMod = 0;
