@@ -26,8 +26,7 @@ namespace TelsaLix.CustControls
             SizeMode = TabSizeMode.Fixed;
             ItemSize = new Size(120, 40);
 
-            // One font per tab position, picked by index in OnPaint; tabs past the fifth use the
-            // fifth tab's font.
+            // One font per tab position, picked by TabFont in OnPaint.
             _STabFonts = new Font[5];
             if (IconFontFamily != null) {
                 _STabFonts[0] = new Font(IconFontFamily, 22f, FontStyle.Regular,
@@ -91,6 +90,11 @@ namespace TelsaLix.CustControls
             }
         }
         readonly Font[] _STabFonts;
+
+        /// <summary>
+        /// The font of the tab at index; tabs past the fifth share the fifth tab's font.
+        /// </summary>
+        private Font TabFont(int index) => _STabFonts[Math.Min(index, _STabFonts.Length - 1)];
 
         protected override void OnMouseMove(MouseEventArgs e)
         {
@@ -162,7 +166,7 @@ namespace TelsaLix.CustControls
 
                         using (Brush brush = new SolidBrush(_themeColor))
                         {
-                            g.DrawString(TabPages[i].Text.ToUpper(), _STabFonts[Math.Min(i, _STabFonts.Length - 1)], brush, mRect, StringAlign.Center);
+                            g.DrawString(TabPages[i].Text.ToUpper(), TabFont(i), brush, mRect, StringAlign.Center);
                         }
                     }
                     else
@@ -181,7 +185,7 @@ namespace TelsaLix.CustControls
                             mRect.X += 1;
                         }
 
-                        g.DrawString(TabPages[i].Text.ToUpper(), _STabFonts[Math.Min(i, _STabFonts.Length - 1)], Brushes.DimGray, mRect, StringAlign.Center);
+                        g.DrawString(TabPages[i].Text.ToUpper(), TabFont(i), Brushes.DimGray, mRect, StringAlign.Center);
                     }
                 }
             }
@@ -202,7 +206,7 @@ namespace TelsaLix.CustControls
                                 GetTabRect(i).X + 3, ItemSize.Height - 3, ItemSize.Width - 6, 3);
 
                             //指定TabControl当前显示的Tag标签的字体颜色为_themeColor颜色
-                            g.DrawString(TabPages[i].Text.ToUpper(), _STabFonts[Math.Min(i, _STabFonts.Length - 1)],
+                            g.DrawString(TabPages[i].Text.ToUpper(), TabFont(i),
                                 brush,
                                 GetTabRect(i), StringAlign.Center);
                         }
@@ -220,7 +224,7 @@ namespace TelsaLix.CustControls
                             }
                         }
 
-                        g.DrawString(TabPages[i].Text.ToUpper(), _STabFonts[Math.Min(i, _STabFonts.Length - 1)],
+                        g.DrawString(TabPages[i].Text.ToUpper(), TabFont(i),
                             Brushes.Black,
                             GetTabRect(i), StringAlign.Center);
                     }

@@ -145,9 +145,9 @@ namespace TelsaLix.AddonSeeker
                 {
                     foreach (HtmlAgilityPack.HtmlNode one in page_as)
                     {
-                        if (BaseHtmlUntil.IsNum(one.InnerText) && System.Convert.ToInt32(one.InnerText) > total_page)
+                        if (BaseHtmlUntil.IsNum(one.InnerText))
                         {
-                            total_page = System.Convert.ToInt32(one.InnerText);
+                            total_page = System.Math.Max(total_page, System.Convert.ToInt32(one.InnerText));
                         }
                     }
                 }
