@@ -16,7 +16,7 @@ namespace ResourcePackagerSkin
     public class ResPackageSkinV2
     {
         /// <summary>
-        /// The twelve swatches of the theme menu, in its order (MainLibForm.2.cs).
+        /// The twelve swatches of the theme menu, in its order (MainLibForm.Theme.cs).
         /// </summary>
         private static readonly Color[] sSwatches =
         {

@@ -4,7 +4,7 @@ using System.Resources;
 namespace TelsaLix
 {
     /// <summary>
-    /// 程序的图标和按钮图片（Res/IconResource.resx）
+    /// 程序的图标和按钮图片（IconResource.resx）
     /// </summary>
     public class IconResource
     {
