@@ -78,7 +78,7 @@ namespace OtherForms
 
             IPTextBox.Text = currentProxyInfo.IP;
 
-            PortTextBox.Text = currentProxyInfo.Port.ToString() ?? "";
+            PortTextBox.Text = currentProxyInfo.Port.ToString();
 
             mSelectedMod = currentProxyInfo.Mod;
             SetMod3Btns();
@@ -175,7 +175,7 @@ namespace OtherForms
             // When no HTML comes back, the test reports failure.
             if (wr.Html != null)
             {
-                var lines = wr.Html?.Split('\n');
+                var lines = wr.Html.Split('\n');
                 int gameVersions = 0;
                 if (lines != null)
                     foreach (var line in lines)

@@ -33,7 +33,7 @@ namespace TelsaLix
             {
                 dirs = folder.GetDirectories();
             }
-            catch (Exception src)
+            catch (Exception)
             {
                 util.ALog.D("GetAllFilesInDirectory Exception " + path);
                 // Folders that can't be listed are skipped; returning false lets the sibling

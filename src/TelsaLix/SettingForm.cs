@@ -32,7 +32,7 @@ namespace TelsaLix
                 RightFormControlBase.sRightForm = new SettingForm(mainform) { ShowDrawIcon = false, BackColor = ThemeColors.PrimaryColor, OnTryParseWebClickEvent = tryParseD, OnGridViewhasPaddingLineChangeEvent = padLineD, OnSingleLineGridColorChangeEvent = colorD, OnUsingAuCosBtnClickEvent = usingAUD };
                 var tmp = (SettingForm)RightFormControlBase.sRightForm;
                 tmp.metroTabControl1.ThemeColor = ThemeColors.DarkPrimary;
-                tmp.DontUpdateCheckbox.Checked = (SystemSetting.IsDonotCheckUpdate == 1) ? true : false;
+                tmp.DontUpdateCheckbox.Checked = SystemSetting.IsDonotCheckUpdate == 1;
             }
             SettingForm tmp2 = (SettingForm)RightFormControlBase.sRightForm;
             tmp2.Show();
@@ -41,15 +41,15 @@ namespace TelsaLix
             // On a new window every Checked value is set before InitChangeSwitchBtnClick attaches
             // the CheckStateChanged handlers, once per window. This way, loading the stored
             // settings does not write them back or fire the callbacks.
-            tmp2.CheckSmartIngoreBtn.Checked = (SystemSetting.IsSmartIgnoreChecked == 1) ? true : false;
-            tmp2.EnsureUpdateCheckbox.Checked = SystemSetting.IsEnsureBeforeUpdate ? true : false;
-            tmp2.UsingAlphaCheckbox.Checked = (SystemSetting.IsUsingAlphaChecked == 1) ? true : false;
-            tmp2.UsingAuCOSBtn.Checked = (SystemSetting.IsUseAUCOS == 1) ? true : false;
+            tmp2.CheckSmartIngoreBtn.Checked = SystemSetting.IsSmartIgnoreChecked == 1;
+            tmp2.EnsureUpdateCheckbox.Checked = SystemSetting.IsEnsureBeforeUpdate;
+            tmp2.UsingAlphaCheckbox.Checked = SystemSetting.IsUsingAlphaChecked == 1;
+            tmp2.UsingAuCOSBtn.Checked = SystemSetting.IsUseAUCOS == 1;
             // This toggle is inverted against its setting. It shows on when IsNoGridSingleColor is
             // 0, and its handler saves 0 when checked.
             tmp2.EverySingleGridCheckBtn.Checked = SystemSetting.IsNoGridSingleColor == 0;
-            tmp2.GridViewHasLine.Checked = SystemSetting.IsGridPaddingLine ==1 ? true : false;
-            tmp2.CloseSwitchBtn.Checked = SystemSetting.IsCloseDirectly == 1 ? true : false;
+            tmp2.GridViewHasLine.Checked = SystemSetting.IsGridPaddingLine ==1;
+            tmp2.CloseSwitchBtn.Checked = SystemSetting.IsCloseDirectly == 1;
 
             // The list is rebuilt on every show, so it always holds exactly these two entries. The
             // item values 0 and 1 match their indexes.
@@ -159,14 +159,12 @@ namespace TelsaLix
         }
         private void EnsureUpdateCheckbox_CheckedChanged(object sender, EventArgs e)
         {
-            int tmp = EnsureUpdateCheckbox.Checked ? 1 : 0;
-            SystemSetting.SaveEnsureBeforeUpdate(tmp);
+            SystemSetting.SaveEnsureBeforeUpdate(EnsureUpdateCheckbox.Checked ? 1 : 0);
         }
 
         private void CheckSmartIngoreBtn_CheckedChanged(object sender, EventArgs e)
         {
-            int tmp = CheckSmartIngoreBtn.Checked ? 1 : 0;
-            SystemSetting.SaveSmartIgnoreChecked(tmp);
+            SystemSetting.SaveSmartIgnoreChecked(CheckSmartIngoreBtn.Checked ? 1 : 0);
         }
 
         private void UsingAlphaCheckbox_CheckedChanged(object sender, EventArgs e)
@@ -289,8 +287,7 @@ namespace TelsaLix
                 
         private void DontUpdateCheckbox_CheckedChanged_1(object sender, EventArgs e)
         {
-            int tmp = DontUpdateCheckbox.Checked ? 1 : 0;
-            SystemSetting.SaveDonotCheckUpdate(tmp);
+            SystemSetting.SaveDonotCheckUpdate(DontUpdateCheckbox.Checked ? 1 : 0);
         }
 
         private void UsingAuCOSBtn_CheckedChanged(object sender, EventArgs e)
@@ -329,8 +326,7 @@ namespace TelsaLix
         private void CloseSwitchBtn_CheckedChanged(object sender, EventArgs e)
         {
             ALog.D("closed switch btntntn " + SystemSetting.IsCloseDirectly);
-            int xx = (SystemSetting.IsCloseDirectly == 0 ? 1 : 0);
-            SystemSetting.SaveDirectlyClose(xx);
+            SystemSetting.SaveDirectlyClose(SystemSetting.IsCloseDirectly == 0 ? 1 : 0);
         }
 
         public delegate void OnGridViewhasPaddingLineChangeDelegate();

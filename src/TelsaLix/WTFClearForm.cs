@@ -37,8 +37,6 @@ namespace TelsaLix
             var themeColors = ResourcePackagerSkin.ResPackageSkinV2.GetThemeColors(theme);
             Color AltColor = themeColors.GridAltCellBack;
             Color SelectColor = themeColors.GridMouseCellBack;
-            Color selectedTabBackColor = CxFlatUI.ThemeColors.LightPrimary;
-            Color tabBackColor = CxFlatUI.ThemeColors.LightPrimary;
             MyGrid.AlternatingCellBackColor = AltColor;
             MyGrid.MouseCellBackColor = SelectColor;
             MyGrid.ColumnSelectBackColor = SelectColor;

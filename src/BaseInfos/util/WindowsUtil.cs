@@ -25,7 +25,7 @@ namespace BaseInfos.util
                     }
                     mo.Dispose();
                 }
-                return moAddr == null ? null : moAddr;
+                return moAddr;
             }
             catch (Exception)
             {

@@ -98,7 +98,7 @@ namespace TelsaLix.AddonSeeker {
                             long time = Convert.ToInt64((updateTime - _1970).TotalSeconds);
                             // For example 03-15-19 07:42 PM gives 1552678920 seconds, stored as
                             // text.
-                            result.Updated = (time.ToString() ?? "");
+                            result.Updated = time.ToString();
                             HtmlNode authnode = node.SelectSingleNode(".//div[@id='author']");
                             HtmlNode versionnode = authnode.SelectSingleNode(".//div[@id='version']");
                             result.Version = versionnode.InnerText.Replace("Version: ", "");
@@ -107,13 +107,11 @@ namespace TelsaLix.AddonSeeker {
                             result.Author = Utils.GetWordsWithin(authnode.InnerHtml, "<b>", "</b>");
                             HtmlNodeCollection imagesnode = node.SelectNodes(".//a[@class='lightbox']");
                             if ((imagesnode != null)) {
-                                if ((imagesnode != null)) {
-                                    result.PreviewLinks = new List<string>();
-                                    foreach (HtmlNode li in imagesnode) {
-                                        // Gallery links are protocol-relative ("//..."), so a
-                                        // scheme is prepended.
-                                        result.PreviewLinks.Add(("http:" + li.GetAttributeValue("href", "")));
-                                    }
+                                result.PreviewLinks = new List<string>();
+                                foreach (HtmlNode li in imagesnode) {
+                                    // Gallery links are protocol-relative ("//..."), so a
+                                    // scheme is prepended.
+                                    result.PreviewLinks.Add(("http:" + li.GetAttributeValue("href", "")));
                                 }
                             }
                             // Throws if the info section has no postmessage div, which skips the
@@ -393,7 +391,7 @@ namespace TelsaLix.AddonSeeker {
                             string usefulstr = update.InnerText.Replace("Updated", "").Trim();
                             // A date that cannot be parsed throws and ends the listing,
                             // returning only the entries added before it.
-                            tem.updated = (ConvertTime(usefulstr, _1970).ToString() ?? "");
+                            tem.updated = ConvertTime(usefulstr, _1970).ToString();
                         }
                     }
                     // The href is the key; an entry without a link has a null webname, and Add

@@ -89,7 +89,7 @@ namespace TelsaLix.CustomView
         {
             ComboBoxItem c =
                 ItemsBase.Cast<ComboBoxItem>().
-                Where(x => x.Value.ToString() == search).
+                Where(x => x.Value == search).
                 First();
             return ItemsBase.IndexOf(c);
         }
@@ -346,7 +346,7 @@ namespace TelsaLix.CustomView
 
                 // FontBrush, when set, replaces both the white selected and the black normal text
                 // colour.
-                var valueText = item.Value.ToString();
+                var valueText = item.Value;
                 StringFormat strFmt = new StringFormat { LineAlignment = StringAlignment.Center };
                 e.Graphics.DrawString(valueText, Font, FontBrush ?? 
                     (selected ? Brushes.White : Brushes.Black), rect, strFmt);
@@ -356,7 +356,7 @@ namespace TelsaLix.CustomView
             {
                 // Without pictures the text takes the row less 3 px on each side.
                 Rectangle rect = new Rectangle(3, picRect.Y, e.Bounds.Width - 6, e.Bounds.Height - 2);
-                var valueText = item.Value.ToString();
+                var valueText = item.Value;
                 StringFormat strFmt = new StringFormat { LineAlignment = StringAlignment.Center };
                 e.Graphics.DrawString(valueText, Font, FontBrush ?? 
                     (selected ? Brushes.White : Brushes.Black), rect, strFmt);

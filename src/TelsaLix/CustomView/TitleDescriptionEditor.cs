@@ -30,7 +30,7 @@ namespace TelsaLix.CustomView
             if (TitleDescCb != null)
             {
                 // Leading and trailing whitespace is dropped before saving.
-                TitleDescCb.OnDescriptionSaved(TitleLabel.Text, DescriptionEdit.Text.ToString().Trim());
+                TitleDescCb.OnDescriptionSaved(TitleLabel.Text, DescriptionEdit.Text.Trim());
             }
         }
 

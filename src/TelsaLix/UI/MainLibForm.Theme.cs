@@ -141,27 +141,4 @@ namespace TelsaLix.UI
             contextMenu1.Show(Control.MousePosition.X - 70, Control.MousePosition.Y + 5);
         }
     }
-
-    class NoCadsfa
-    {
-    }
-    class NoCalssdjf
-    {
-    }
-
-    class NoClassx2
-    {
-    }
-
-    class NoClass2
-    {
-    }
-
-    class NoClass34
-    {
-    }
-
-    class NoClass31
-    {
-    }
 }

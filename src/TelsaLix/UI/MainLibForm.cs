@@ -119,9 +119,9 @@ namespace TelsaLix.UI
 
 			WarcraftLabel3.Font = new System.Drawing.Font(IconFamily, 13, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(1)));
 
-			WarcraftLabel1.ForeColor = WarcraftLabel3.ForeColor = Color.Black;
-			WarcraftLabel2.ForeColor = WarcraftLabel3.ForeColor = Color.Black;
-			WarcraftLabel3.ForeColor = WarcraftLabel3.ForeColor = Color.Black;
+			WarcraftLabel1.ForeColor = Color.Black;
+			WarcraftLabel2.ForeColor = Color.Black;
+			WarcraftLabel3.ForeColor = Color.Black;
 
 
 			WarcraftLabel1.Text = "\uE60E";
@@ -483,7 +483,7 @@ namespace TelsaLix.UI
 				return;
 			}
 
-			TabControl.SelectedIndex = 1;
+			TabControl.SelectedIndex = TAB_INDEX_LOCAL;
 		}
 
 		protected virtual bool JumpToTab2Interupt()
@@ -545,23 +545,14 @@ namespace TelsaLix.UI
 				AUInnerTabControl.Controls.Remove(AUInnerStrPage);
 			}
 
-			System.Drawing.Color light = CxFlatUI.ThemeColors.LightPrimary;
-
 			NeedUpdateLabel.ForeColor = Color.White;
 			LocalAllSelectBox.CheckedColor = LocalAUIgnoreSelectBox.CheckedColor = LocalBasePackIgnoreBox.CheckedColor = ThirdGridRadioBtn1.CheckedColor = ThirdGridRadioBtn2.CheckedColor = ThemeColors.PrimaryColor;
 			AUInnerTabControl.ThemeColor = ThemeColors.PrimaryColor;
-			Color tempc = System.Drawing.Color.White;
 			SkinToolTipMain.BackColor = System.Drawing.Color.WhiteSmoke;
 			SkinToolTipMain.ForeColor = System.Drawing.Color.Black;
 
 			NewsLabel.ForeColor = ThemeColors.RegularText;
 
-
-
-			Color a111 = CxFlatUI.ThemeColors.LightPrimary;
-
-
-			Color a222 = CxFlatUI.ThemeColors.LightPrimary;
 			Color mytitle1 = System.Drawing.Color.FromArgb(242, 242, 242);
 			Color mytitle2 = System.Drawing.Color.FromArgb(209, 209, 209);
 

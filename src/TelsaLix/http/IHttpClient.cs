@@ -1,5 +1,4 @@
 namespace TelsaLix.http {
-    #region Parameters [4]
     /// <summary>
     /// Tells the client how to read post data: as text, raw bytes, or a path to a file to send.
     /// </summary>
@@ -11,23 +10,16 @@ namespace TelsaLix.http {
         FilePath,
     }
 
-    #endregion []
-
-    #region Parameters [5]
     public enum ResultType {
         String,
 
         Byte,
     }
 
-    #endregion []
-
-    #region Parameters [6]
     public enum ResultCookieType {
         String,
         CookieCollection,
     }
-    #endregion []
 
 
     /// <summary>

@@ -16,11 +16,11 @@ namespace TelsaLix.util
         public string Compress(string rawString)
         {
             // Null and empty input both give "", which Decompress turns back into "".
-            if (string.IsNullOrEmpty(rawString) || rawString.Length == 0)
+            if (string.IsNullOrEmpty(rawString))
             {
                 return "";
             }
-            byte[] rawData = System.Text.Encoding.UTF8.GetBytes(rawString.ToString());
+            byte[] rawData = System.Text.Encoding.UTF8.GetBytes(rawString);
             // Output is gzip bytes encoded as base64, so it can be stored as text and reversed by
             // Decompress.
             return System.Convert.ToBase64String(CompressInner(rawData));
@@ -51,7 +51,7 @@ namespace TelsaLix.util
         /// <returns></returns>
         public string Decompress(string zippedString)
         {
-            if (string.IsNullOrEmpty(zippedString) || zippedString.Length == 0)
+            if (string.IsNullOrEmpty(zippedString))
             {
                 return "";
             }
@@ -59,7 +59,7 @@ namespace TelsaLix.util
             // decode looks the same as empty input.
             try
             {
-                byte[] zippedData = System.Convert.FromBase64String(zippedString.ToString());
+                byte[] zippedData = System.Convert.FromBase64String(zippedString);
                 return System.Text.Encoding.UTF8.GetString(DecompressInner(zippedData));
             }
             catch (Exception ex)
@@ -73,7 +73,7 @@ namespace TelsaLix.util
         /// </summary>
         private byte[] DecompressInner(byte[] zippedData)
         {
-            using GZipStream ms = new GZipStream(new MemoryStream(zippedData), CompressionMode.Decompress); ;
+            using GZipStream ms = new GZipStream(new MemoryStream(zippedData), CompressionMode.Decompress);
             MemoryStream outBuffer = new MemoryStream();
             byte[] block = new byte[1024];
             // Reads in 1024-byte blocks until Read returns 0, since the decompressed size is not
