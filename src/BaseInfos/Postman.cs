@@ -19,8 +19,8 @@ namespace BaseInfos
             //采用本方法是为了没次发送邮件都是在两个账号间随机切换
             Random r = new Random();
             // Next(0, 9) yields 0–8, so the first account is picked for 5 of the 9 values.
-            int abc = r.Next(0, 9);
-            if (abc < 5)
+            int pick = r.Next(0, 9);
+            if (pick < 5)
             {
                 this.mail_account = "updater.one@mail.example";
                 this.mail_pwd = "<SMTP_PASSWORD_1>";

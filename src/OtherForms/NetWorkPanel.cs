@@ -197,7 +197,7 @@ namespace OtherForms
             Parent.Controls.Remove(this);
         }
 
-        private void cxFlatButton3_Click(object sender, LinkLabelLinkClickedEventArgs e)
+        private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             WhyCB?.Invoke();
         }
@@ -377,7 +377,7 @@ namespace OtherForms
             linkLabel1.TabStop = true;
             linkLabel1.Text = "为什么这么麻烦?";
             linkLabel1.VisitedLinkColor = System.Drawing.Color.Black;
-            linkLabel1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(cxFlatButton3_Click);
+            linkLabel1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(linkLabel1_LinkClicked);
             ModNoneBtn.AutoSize = true;
             ModNoneBtn.Checked = true;
             ModNoneBtn.CheckedColor = System.Drawing.Color.FromArgb(64, 158, 255);

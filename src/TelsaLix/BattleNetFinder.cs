@@ -42,15 +42,15 @@ namespace TelsaLix
             }
 
             //遍历所有文件  
-            int found_tickles = 0;
+            int foundCount = 0;
             FileInfo[] fil;
             if ((fil = folder.GetFiles()) != null)
                 foreach (FileInfo fi in fil)
                 {
                     if (fi.Name.Equals("Battle.net.exe"))
                     {
-                        found_tickles++;
-                        if (found_tickles == 1)
+                        foundCount++;
+                        if (foundCount == 1)
                         {
                             mPath = fi.FullName;
                             break;
@@ -63,7 +63,7 @@ namespace TelsaLix
                 mProgress = 99;
             // This runs on the worker thread.
             getPath.OnProgressChange(mProgress);
-            if (found_tickles == 1)
+            if (foundCount == 1)
             {
                 // Clearing this flag makes every pending recursive call return at once, so sibling
                 // branches stop after the first match.

@@ -60,7 +60,7 @@ namespace TelsaLix
 
         }
 
-        private void OnlineDetailsForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void FontGenerateToolForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             RightFormControlBase.Closed();
         }
@@ -70,7 +70,7 @@ namespace TelsaLix
         /// while the panel is not marked open, so the initial placement in Load does not move the
         /// main form back.
         /// </summary>
-        private void OnlineDetailsForm_Move(object sender, EventArgs e)
+        private void FontGenerateToolForm_Move(object sender, EventArgs e)
         {
             if (!RightFormControlBase.sRightOpened) return;
 
@@ -84,7 +84,7 @@ namespace TelsaLix
         /// Places the panel directly right of the main form: its X position is the main form's X
         /// plus MainFormWidth plus 1.
         /// </summary>
-        private void OnlineDetailsForm_Load(object sender, EventArgs e)
+        private void FontGenerateToolForm_Load(object sender, EventArgs e)
         {
             var loc = mMainForm.Location;
             loc.X += SystemSetting.MainFormWidth + 1;
@@ -485,9 +485,9 @@ namespace TelsaLix
             this.ShowIcon = false;
             this.Text = "字体工具";
             this.TitleColor = System.Drawing.Color.White;
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.OnlineDetailsForm_FormClosing);
-            this.Load += new System.EventHandler(this.OnlineDetailsForm_Load);
-            this.Move += new System.EventHandler(this.OnlineDetailsForm_Move);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FontGenerateToolForm_FormClosing);
+            this.Load += new System.EventHandler(this.FontGenerateToolForm_Load);
+            this.Move += new System.EventHandler(this.FontGenerateToolForm_Move);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();

@@ -30,38 +30,38 @@ namespace TelsaLix
             if (isNew)
             {
                 RightFormControlBase.sRightForm = new SettingForm(mainform) { ShowDrawIcon = false, BackColor = ThemeColors.PrimaryColor, OnTryParseWebClickEvent = tryParseD, OnGridViewhasPaddingLineChangeEvent = padLineD, OnSingleLineGridColorChangeEvent = colorD, OnUsingAuCosBtnClickEvent = usingAUD };
-                var tmp = (SettingForm)RightFormControlBase.sRightForm;
-                tmp.metroTabControl1.ThemeColor = ThemeColors.DarkPrimary;
-                tmp.DontUpdateCheckbox.Checked = SystemSetting.IsDonotCheckUpdate == 1;
+                var newForm = (SettingForm)RightFormControlBase.sRightForm;
+                newForm.SettingTabControl.ThemeColor = ThemeColors.DarkPrimary;
+                newForm.DontUpdateCheckbox.Checked = SystemSetting.IsDonotCheckUpdate == 1;
             }
-            SettingForm tmp2 = (SettingForm)RightFormControlBase.sRightForm;
-            tmp2.Show();
+            SettingForm form = (SettingForm)RightFormControlBase.sRightForm;
+            form.Show();
             RightFormControlBase.sRightForm.BringToFront();
             RightFormControlBase.sRightOpened = true;
             // On a new window every Checked value is set before InitChangeSwitchBtnClick attaches
             // the CheckStateChanged handlers, once per window. This way, loading the stored
             // settings does not write them back or fire the callbacks.
-            tmp2.CheckSmartIngoreBtn.Checked = SystemSetting.IsSmartIgnoreChecked == 1;
-            tmp2.EnsureUpdateCheckbox.Checked = SystemSetting.IsEnsureBeforeUpdate;
-            tmp2.UsingAlphaCheckbox.Checked = SystemSetting.IsUsingAlphaChecked == 1;
-            tmp2.UsingAuCOSBtn.Checked = SystemSetting.IsUseAUCOS == 1;
+            form.CheckSmartIngoreBtn.Checked = SystemSetting.IsSmartIgnoreChecked == 1;
+            form.EnsureUpdateCheckbox.Checked = SystemSetting.IsEnsureBeforeUpdate;
+            form.UsingAlphaCheckbox.Checked = SystemSetting.IsUsingAlphaChecked == 1;
+            form.UsingAuCOSBtn.Checked = SystemSetting.IsUseAUCOS == 1;
             // This toggle is inverted against its setting. It shows on when IsNoGridSingleColor is
             // 0, and its handler saves 0 when checked.
-            tmp2.EverySingleGridCheckBtn.Checked = SystemSetting.IsNoGridSingleColor == 0;
-            tmp2.GridViewHasLine.Checked = SystemSetting.IsGridPaddingLine ==1;
-            tmp2.CloseSwitchBtn.Checked = SystemSetting.IsCloseDirectly == 1;
+            form.EverySingleGridCheckBtn.Checked = SystemSetting.IsNoGridSingleColor == 0;
+            form.GridViewHasLine.Checked = SystemSetting.IsGridPaddingLine ==1;
+            form.CloseSwitchBtn.Checked = SystemSetting.IsCloseDirectly == 1;
 
             // The list is rebuilt on every show, so it always holds exactly these two entries. The
             // item values 0 and 1 match their indexes.
-            tmp2.UnzipFuncChooserBtn.Items.Clear();
-            tmp2.UnzipFuncChooserBtn.Items.Add(new ComboBoxItem("解压方式1 - #lib", 0));
-            tmp2.UnzipFuncChooserBtn.Items.Add(new ComboBoxItem("解压方式2 - net4.5", 1));
+            form.UnzipFuncChooserBtn.Items.Clear();
+            form.UnzipFuncChooserBtn.Items.Add(new ComboBoxItem("解压方式1 - #lib", 0));
+            form.UnzipFuncChooserBtn.Items.Add(new ComboBoxItem("解压方式2 - net4.5", 1));
             // UnzipFuncNum must be 0 or 1, or SelectedIndex throws. The SelectedIndexChanged
             // handler is wired in InitializeComponent, so this assignment saves the same value
             // again.
-            tmp2.UnzipFuncChooserBtn.SelectedIndex = SystemSetting.UnzipFuncNum;
+            form.UnzipFuncChooserBtn.SelectedIndex = SystemSetting.UnzipFuncNum;
             if (isNew)
-                tmp2.InitChangeSwitchBtnClick();
+                form.InitChangeSwitchBtnClick();
         }
         private OnTryParseWebClickDelegate mTryParseDelegate;
         private OnUsingAuCosBtnClickDelegate mUsingAuDelegate;
@@ -87,7 +87,7 @@ namespace TelsaLix
             CloseNormlBack = OtherForms.iconresource.CloseNormlBack;
             ShowInTaskbar = false;
             // Opens on the first tab, overriding the designer's SelectedIndex of 1.
-            this.metroTabControl1.SelectedIndex = 0;
+            this.SettingTabControl.SelectedIndex = 0;
 
         }
         /// <summary>
@@ -128,7 +128,7 @@ namespace TelsaLix
         /// <summary>
         /// Clears the shared instance so the next StaticShow builds a new form.
         /// </summary>
-        private void OnlineDetailsForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void SettingForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             RightFormControlBase.Closed();
 
@@ -139,7 +139,7 @@ namespace TelsaLix
         /// with MainFormWidth 800 and this form at X 1000, the main form moves to X 199. The
         /// sRightOpened guard stops moves during creation from dragging the main form.
         /// </summary>
-        private void OnlineDetailsForm_Move(object sender, EventArgs e)
+        private void SettingForm_Move(object sender, EventArgs e)
         {
             if (!RightFormControlBase.sRightOpened) return;
             Point pt = this.Location;
@@ -151,7 +151,7 @@ namespace TelsaLix
         /// The mirror of the Move handler. It places this form 1 pixel right of the main form's
         /// right edge, for example main form at X 100 with width 800 gives X 901.
         /// </summary>
-        private void OnlineDetailsForm_Load(object sender, EventArgs e)
+        private void SettingForm_Load(object sender, EventArgs e)
         {
             Point parent = mMainForm.Location;
             parent.X += SystemSetting.MainFormWidth + 1;
@@ -335,8 +335,8 @@ namespace TelsaLix
         public delegate void OnUsingAuCosBtnClickDelegate(bool usingAu);
 
         private System.ComponentModel.IContainer components = null;
-        private CxFlatTabControl metroTabControl1;
-        private TabPage metroTabPage2;
+        private CxFlatTabControl SettingTabControl;
+        private TabPage BaseSettingTabPage;
         private CxFlatToggle UsingAlphaCheckbox;
         private CxFlatToggle CheckSmartIngoreBtn;
         private CxFlatToggle EnsureUpdateCheckbox;
@@ -377,8 +377,8 @@ namespace TelsaLix
 
         private void InitializeComponent()
         {
-            this.metroTabControl1 = new CxFlatTabControl();
-            this.metroTabPage2 = new TabPage();
+            this.SettingTabControl = new CxFlatTabControl();
+            this.BaseSettingTabPage = new TabPage();
             this.linkLabel8 = new LinkLabel();
             this.linkLabel7 = new LinkLabel();
             this.linkLabel6 = new LinkLabel();
@@ -407,42 +407,42 @@ namespace TelsaLix
             this.skinPanel1 = new CCWin.SkinControl.SkinPanel();
             this.skinPanel3 = new CCWin.SkinControl.SkinPanel();
             this.label1 = new Label();
-            this.metroTabControl1.SuspendLayout();
-            this.metroTabPage2.SuspendLayout();
+            this.SettingTabControl.SuspendLayout();
+            this.BaseSettingTabPage.SuspendLayout();
             this.skinPanel2.SuspendLayout();
             this.skinPanel1.SuspendLayout();
             this.skinPanel3.SuspendLayout();
             this.SuspendLayout();
             // 
-            // metroTabControl1
+            // SettingTabControl
             // 
-            this.metroTabControl1.Controls.Add(this.metroTabPage2);
-            this.metroTabControl1.Dock = DockStyle.Fill;
-            this.metroTabControl1.Font = new Font("微软雅黑", 14F, FontStyle.Regular, GraphicsUnit.Pixel);
-            this.metroTabControl1.ItemSize = new Size(120, 40);
-            this.metroTabControl1.Location = new Point(0, 0);
-            this.metroTabControl1.Name = "metroTabControl1";
-            this.metroTabControl1.SelectedIndex = 1;
-            this.metroTabControl1.Size = new Size(376, 647);
-            this.metroTabControl1.SizeMode = TabSizeMode.Fixed;
-            this.metroTabControl1.TabIndex = 10;
-            this.metroTabControl1.ThemeColor = Color.FromArgb(64, 158, 255);
+            this.SettingTabControl.Controls.Add(this.BaseSettingTabPage);
+            this.SettingTabControl.Dock = DockStyle.Fill;
+            this.SettingTabControl.Font = new Font("微软雅黑", 14F, FontStyle.Regular, GraphicsUnit.Pixel);
+            this.SettingTabControl.ItemSize = new Size(120, 40);
+            this.SettingTabControl.Location = new Point(0, 0);
+            this.SettingTabControl.Name = "SettingTabControl";
+            this.SettingTabControl.SelectedIndex = 1;
+            this.SettingTabControl.Size = new Size(376, 647);
+            this.SettingTabControl.SizeMode = TabSizeMode.Fixed;
+            this.SettingTabControl.TabIndex = 10;
+            this.SettingTabControl.ThemeColor = Color.FromArgb(64, 158, 255);
             // 
-            // metroTabPage2
+            // BaseSettingTabPage
             // 
-            this.metroTabPage2.BackColor = Color.White;
-            this.metroTabPage2.Controls.Add(this.linkLabel8);
-            this.metroTabPage2.Controls.Add(this.linkLabel7);
-            this.metroTabPage2.Controls.Add(this.linkLabel6);
-            this.metroTabPage2.Controls.Add(this.linkLabel5);
-            this.metroTabPage2.Controls.Add(this.button2);
-            this.metroTabPage2.Controls.Add(this.CleanCacheBtn);
-            this.metroTabPage2.Controls.Add(this.skinPanel2);
-            this.metroTabPage2.Location = new Point(0, 40);
-            this.metroTabPage2.Name = "metroTabPage2";
-            this.metroTabPage2.Size = new Size(376, 607);
-            this.metroTabPage2.TabIndex = 1;
-            this.metroTabPage2.Text = "基础配置";
+            this.BaseSettingTabPage.BackColor = Color.White;
+            this.BaseSettingTabPage.Controls.Add(this.linkLabel8);
+            this.BaseSettingTabPage.Controls.Add(this.linkLabel7);
+            this.BaseSettingTabPage.Controls.Add(this.linkLabel6);
+            this.BaseSettingTabPage.Controls.Add(this.linkLabel5);
+            this.BaseSettingTabPage.Controls.Add(this.button2);
+            this.BaseSettingTabPage.Controls.Add(this.CleanCacheBtn);
+            this.BaseSettingTabPage.Controls.Add(this.skinPanel2);
+            this.BaseSettingTabPage.Location = new Point(0, 40);
+            this.BaseSettingTabPage.Name = "BaseSettingTabPage";
+            this.BaseSettingTabPage.Size = new Size(376, 607);
+            this.BaseSettingTabPage.TabIndex = 1;
+            this.BaseSettingTabPage.Text = "基础配置";
             // 
             // linkLabel8
             // 
@@ -816,7 +816,7 @@ namespace TelsaLix
             // skinPanel3
             // 
             this.skinPanel3.BackColor = Color.White;
-            this.skinPanel3.Controls.Add(this.metroTabControl1);
+            this.skinPanel3.Controls.Add(this.SettingTabControl);
             this.skinPanel3.ControlState = CCWin.SkinClass.ControlState.Normal;
             this.skinPanel3.DownBack = null;
             this.skinPanel3.Location = new Point(0, -3);
@@ -862,12 +862,12 @@ namespace TelsaLix
             this.ShowIcon = false;
             this.Text = "";
             this.TitleColor = Color.White;
-            this.FormClosing += new FormClosingEventHandler(this.OnlineDetailsForm_FormClosing);
-            this.Load += new EventHandler(this.OnlineDetailsForm_Load);
-            this.Move += new EventHandler(this.OnlineDetailsForm_Move);
-            this.metroTabControl1.ResumeLayout(false);
-            this.metroTabPage2.ResumeLayout(false);
-            this.metroTabPage2.PerformLayout();
+            this.FormClosing += new FormClosingEventHandler(this.SettingForm_FormClosing);
+            this.Load += new EventHandler(this.SettingForm_Load);
+            this.Move += new EventHandler(this.SettingForm_Move);
+            this.SettingTabControl.ResumeLayout(false);
+            this.BaseSettingTabPage.ResumeLayout(false);
+            this.BaseSettingTabPage.PerformLayout();
             this.skinPanel2.ResumeLayout(false);
             this.skinPanel2.PerformLayout();
             this.skinPanel1.ResumeLayout(false);

@@ -45,9 +45,9 @@ namespace TelsaLix
             {
                 themeNo = 1;
             }
-            var Primary = ResourcePackagerSkin.ResPackageSkinV2.GetThemeColors(themeNo);
-            Color bgColor = Primary.GridAltCellBack;
-            Color mouseColor = Primary.GridMouseCellBack;
+            var themeColors = ResourcePackagerSkin.ResPackageSkinV2.GetThemeColors(themeNo);
+            Color bgColor = themeColors.GridAltCellBack;
+            Color mouseColor = themeColors.GridMouseCellBack;
             MyGrid.AlternatingCellBackColor = bgColor;
             MyGrid.MouseCellBackColor = mouseColor;
             MyGrid.ColumnSelectBackColor = mouseColor;

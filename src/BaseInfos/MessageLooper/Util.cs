@@ -17,7 +17,7 @@ namespace BaseInfos.MessageLooper {
         /// </summary>
         /// <param name="ms"></param>
         /// <returns></returns>
-        public static long GetTicket(long ms) {
+        public static long GetTicks(long ms) {
             // For example, 1 ms × 1000 × 1000 / 100 = 10,000 ticks.
             return ms * 1000 * 1000 / 100;
         }

@@ -79,15 +79,15 @@ namespace BaseInfos.util
 		public static int Modifyoverridearchive(string wowpath)
 		{
 			string configFile;
-			bool[] pans = ReadIfHasOverrideArchiveFile(wowpath, out configFile);
+			bool[] found = ReadIfHasOverrideArchiveFile(wowpath, out configFile);
 			// Every later step needs configFile, so a missing file returns -2 before anything is
 			// touched.
-			if (pans[0])
+			if (found[0])
 			{
-				Process[] aps = Process.GetProcesses();
-				for (int i = 0; i < aps.Length; ++i)
+				Process[] processes = Process.GetProcesses();
+				for (int i = 0; i < processes.Length; ++i)
 				{
-					Process p = aps[i];
+					Process p = processes[i];
 					// Case-sensitive substring test: any running process whose name contains "Wow"
 					// blocks the change. A process that ended during the scan has no name and is
 					// not counted.
@@ -107,7 +107,7 @@ namespace BaseInfos.util
 				//备份下
 				File.Copy(configFile, configFile+".备份",true);
 				//修改为1
-				if (pans[1])
+				if (found[1])
 				{
 					string[] nlines = File.ReadAllLines(configFile);
 					for (int ii = 0; ii < nlines.Length; ++ii)
@@ -144,14 +144,14 @@ namespace BaseInfos.util
 					// With no existing setting, a new line is appended at the end instead.
 					if (!ishasoveredit)
 					{
-						string[] arrybaks = new string[nlines.Length + 1];
+						string[] appended = new string[nlines.Length + 1];
 						int bi = 0;
 						foreach (string _line in nlines)
 						{
-							arrybaks[bi++] = _line;
+							appended[bi++] = _line;
 						}
-						arrybaks[bi] = "SET overrideArchive \"0\"";
-						File.WriteAllLines(configFile, arrybaks);
+						appended[bi] = "SET overrideArchive \"0\"";
+						File.WriteAllLines(configFile, appended);
 					}
 
 					else

@@ -114,9 +114,9 @@ namespace TelsaLix.AddonSeeker
                     // costs one more request. If that fetch fails, GetScreenshots returns null and
                     // the foreach throws; the outer catch logs it, and the fields filled so far
                     // are still returned.
-                    var ss = GetScreenshots(WebnameToPicturesUrl(ret.Webname));
+                    var screenshots = GetScreenshots(WebnameToPicturesUrl(ret.Webname));
                     ret.PreviewLinks = new List<string>();
-                    foreach (var item in ss)
+                    foreach (var item in screenshots)
                     {
                         ret.PreviewLinks.Add(item.image_url);
                     }
@@ -197,13 +197,13 @@ namespace TelsaLix.AddonSeeker
             // The cells are read by position. Index 0 is the file name, 2 the date, 3 the game
             // version and 5 the download count. At least six blocks must exist, or indexing
             // throws.
-            var lk = node.SelectNodes(".//div[@class='flex flex-row md:flex-col mr-2 justify-between md:flex-col md:w-full md:justify-between']");
-            fileHistory.file_name = lk[0].SelectSingleNode($".//span[@class='text-sm']").InnerText;
+            var blocks = node.SelectNodes(".//div[@class='flex flex-row md:flex-col mr-2 justify-between md:flex-col md:w-full md:justify-between']");
+            fileHistory.file_name = blocks[0].SelectSingleNode($".//span[@class='text-sm']").InnerText;
             // data-epoch holds the upload time as Unix seconds, in the same format that the table
             // rows store in updated.
-            fileHistory.updated = lk[2].SelectSingleNode(".//abbr[@class='tip standard-date standard-datetime']").GetAttributeValue("data-epoch", "");
-            fileHistory.game_version = lk[3].SelectSingleNode(".//span[@class='text-sm']").InnerText;
-            fileHistory.downloaded = lk[5].SelectSingleNode(".//span[@class='text-sm']").InnerText;
+            fileHistory.updated = blocks[2].SelectSingleNode(".//abbr[@class='tip standard-date standard-datetime']").GetAttributeValue("data-epoch", "");
+            fileHistory.game_version = blocks[3].SelectSingleNode(".//span[@class='text-sm']").InnerText;
+            fileHistory.downloaded = blocks[5].SelectSingleNode(".//span[@class='text-sm']").InnerText;
                        
             return fileHistory;
         }
@@ -301,10 +301,10 @@ namespace TelsaLix.AddonSeeker
 
                             if (idx == 1)
                             {
-                                var typte_node = li.SelectSingleNode($".//div//span[@class='text-white']");
-                                if (typte_node != null)
+                                var type_node = li.SelectSingleNode($".//div//span[@class='text-white']");
+                                if (type_node != null)
                                 {
-                                    fileHistory.version_type = typte_node.InnerText;
+                                    fileHistory.version_type = type_node.InnerText;
                                 }
                             }
                             else if (idx == 2)
@@ -498,13 +498,13 @@ namespace TelsaLix.AddonSeeker
                     addon.wowPathIndex = wowPathIndex;
                     addon.OLFilterIndex = filterIndex;
 
-                    var typte_node = li.SelectSingleNode($".//div[@class='project-avatar project-avatar-64']//a//img");
-                    if (typte_node != null)
+                    var avatar_img = li.SelectSingleNode($".//div[@class='project-avatar project-avatar-64']//a//img");
+                    if (avatar_img != null)
                     {
-                        addon.src = typte_node.GetAttributeValue("src", "");
+                        addon.src = avatar_img.GetAttributeValue("src", "");
                         // The image alt text is only a first guess at the name. The h3 title
                         // further down overwrites it when present.
-                        addon.addonname = StringFormat.HtmlEntitiesEncode(typte_node.GetAttributeValue("alt", ""));
+                        addon.addonname = StringFormat.HtmlEntitiesDecode(avatar_img.GetAttributeValue("alt", ""));
                     }
 
                     // 主标题_作者_
@@ -536,43 +536,43 @@ namespace TelsaLix.AddonSeeker
                     // counts or dates.
                     foreach (var node in descs ?? Enumerable.Empty<HtmlNode>())
                     {
-                        string tp = node.InnerText;
-                        if (tp.Contains("Downloads"))
+                        string text = node.InnerText;
+                        if (text.Contains("Downloads"))
                         {
-                            addon.downloaded = Utils.DownloadCount2Num(tp.Replace(" Downloads", "")) + "";
+                            addon.downloaded = Utils.DownloadCount2Num(text.Replace(" Downloads", "")) + "";
                         }
-                        else if (tp.Contains("Updated"))
+                        else if (text.Contains("Updated"))
                         {
                             try
                             {
-                                var upeA = node.SelectSingleNode(".//abbr[@class='tip standard-date standard-datetime']");
-                                // When the abbr is missing, upeA is null and this line throws. The
-                                // catch then parses the visible "Updated ..." text into Unix
-                                // seconds instead.
-                                addon.updated = upeA.GetAttributeValue("data-epoch", "");
+                                var updatedAbbr = node.SelectSingleNode(".//abbr[@class='tip standard-date standard-datetime']");
+                                // When the abbr is missing, updatedAbbr is null and this line
+                                // throws. The catch then parses the visible "Updated ..." text
+                                // into Unix seconds instead.
+                                addon.updated = updatedAbbr.GetAttributeValue("data-epoch", "");
                             }
                             catch (Exception e)
                             {
                                 ALog.D("异常无所谓" + e.ToString());
-                                addon.updated = Convert.ToInt64((Convert.ToDateTime(tp.Replace("Updated ", "")) - new DateTime(1970, 1, 1)).TotalSeconds) + "";
+                                addon.updated = Convert.ToInt64((Convert.ToDateTime(text.Replace("Updated ", "")) - new DateTime(1970, 1, 1)).TotalSeconds) + "";
                             }                            
                         }
-                        else if (tp.Contains("Created"))
+                        else if (text.Contains("Created"))
                         {
-                            addon.created = tp.Replace("Created ", "");
+                            addon.created = text.Replace("Created ", "");
                         }
                     }
 
-                    var d = li.SelectSingleNode(".//p[@class='text-sm leading-snug']");
-                    if (d != null)
+                    var desc = li.SelectSingleNode(".//p[@class='text-sm leading-snug']");
+                    if (desc != null)
                     {
-                        addon.description = StringFormat.HtmlEntitiesEncode(d.InnerText.Trim());
+                        addon.description = StringFormat.HtmlEntitiesDecode(desc.InnerText.Trim());
                     }
 
-                    var mn = li.SelectSingleNode(".//div[@class='flex items-end lg:hidden']//a//h3");
-                    if (mn != null)
+                    var title = li.SelectSingleNode(".//div[@class='flex items-end lg:hidden']//a//h3");
+                    if (title != null)
                     {
-                        addon.addonname = StringFormat.HtmlEntitiesEncode(mn.InnerText.Replace("\n", "").Trim());
+                        addon.addonname = StringFormat.HtmlEntitiesDecode(title.InnerText.Replace("\n", "").Trim());
                     }
 
                     // If no name was found anywhere, the webname is used, so the UI always has
@@ -1038,7 +1038,7 @@ namespace TelsaLix.AddonSeeker
                     var Title = li.SelectSingleNode(".//div[@class='results-name']//a");
                     if (Title != null)
                     {
-                        addon.addonname = StringFormat.HtmlEntitiesEncode(Title.InnerText);
+                        addon.addonname = StringFormat.HtmlEntitiesDecode(Title.InnerText);
                         if (addon.addonname == null)
                         {
                             addon.addonname = addon.webname;
@@ -1048,7 +1048,7 @@ namespace TelsaLix.AddonSeeker
                     var desc = li.SelectSingleNode(".//div[@class='results-summary']");
                     if (desc != null)
                     {
-                        addon.description = StringFormat.HtmlEntitiesEncode(desc.InnerText);
+                        addon.description = StringFormat.HtmlEntitiesDecode(desc.InnerText);
                         addon.description = addon.description.Replace('\r', ' ');
                         addon.description = addon.description.Replace('\n', ' ');
                         addon.description = addon.description.Trim();

@@ -94,7 +94,7 @@ namespace TelsaLix.AddonSeeker
                     // Maps the header text to the short site codes. Any other text is stored as it
                     // is, and then neither the changelog switch nor the pictures switch matches
                     // it.
-                    string web_typ = StringFormat.HtmlEntitiesEncode(logo_a.InnerText);
+                    string web_typ = StringFormat.HtmlEntitiesDecode(logo_a.InnerText);
                     if (web_typ == "WowAce") {
                         web_typ = "ace";
                     } else if (web_typ == "WoW CurseForge") {
@@ -601,7 +601,7 @@ namespace TelsaLix.AddonSeeker
                     if (a != null)
                     {
                         screenshot.image_url = a.GetAttributeValue("href", "");
-                        screenshot.detail = StringFormat.HtmlEntitiesEncode(a.GetAttributeValue("title", ""));
+                        screenshot.detail = StringFormat.HtmlEntitiesDecode(a.GetAttributeValue("title", ""));
                         HtmlNode img = a.SelectSingleNode(".//img");
                         if (img != null)
                         {
@@ -701,7 +701,7 @@ namespace TelsaLix.AddonSeeker
                     {
                         href = div_href_a.GetAttributeValue("href", "");
                         item.webname = projHerf2webname(href);
-                        item.addonname = StringFormat.HtmlEntitiesEncode(div_href_a.InnerText);
+                        item.addonname = StringFormat.HtmlEntitiesDecode(div_href_a.InnerText);
                     }
 
                     if (item.addonname == null)
@@ -712,7 +712,7 @@ namespace TelsaLix.AddonSeeker
                     HtmlNode description_p = one.SelectSingleNode(".//div[@class='description']//p");
                     // Description, download count and date nodes are required. A missing one
                     // throws and the exception reaches the caller.
-                    item.description = StringFormat.HtmlEntitiesEncode(description_p.InnerText);
+                    item.description = StringFormat.HtmlEntitiesDecode(description_p.InnerText);
                     //更新次数
                     item.downloaded = one.SelectSingleNode(".//p[@class='e-download-count']").InnerText;
                     //更新时间
@@ -829,7 +829,7 @@ namespace TelsaLix.AddonSeeker
             HtmlNode gameVersionsNode = root.SelectSingleNode(".//div[@class='form-field-generic-model-choice-field`1']");
             if (gameVersionsNode != null && gameVersionsNode.ChildNodes != null)
             {
-                bool cc = false, newB = false;
+                bool hasClassic = false, hasRetail = false;
                 foreach (HtmlNode i in gameVersionsNode.ChildNodes)
                 {
                     if (i.HasChildNodes)
@@ -840,29 +840,29 @@ namespace TelsaLix.AddonSeeker
 
                             if (IsClassicGameVersion(key))
                             {
-                                cc = true;
+                                hasClassic = true;
                             }
                             else
                             {
-                                newB = true;
+                                hasRetail = true;
                             }
                         }
                     }
                 }
 
-                if (!cc && !newB)
+                if (!hasClassic && !hasRetail)
                 {
                     return -1;
                 }
-                if (cc && newB)
+                if (hasClassic && hasRetail)
                 {
                     return 0;
                 }
-                if (!cc && newB)
+                if (!hasClassic && hasRetail)
                 {
                     return 1;
                 }
-                if (cc && !newB)
+                if (hasClassic && !hasRetail)
                 {
                     return 2;
                 }

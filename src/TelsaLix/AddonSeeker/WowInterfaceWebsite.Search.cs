@@ -18,8 +18,8 @@ namespace TelsaLix.AddonSeeker {
             errorInfo = null;
             try {
                 string visit_url = (WowInterfaceBase + "/downloads/search.php?search=" + Uri.EscapeDataString(queryWords) + "&page=" + pageNum.ToString());
-                var cha = MiniblinkSyncManager.Get().GetHtmlSyncSafe(visit_url, new AddonPageCheckHtmlImp(), 1);
-                HtmlNode doc = BaseHtmlUntil.GetUrlRootNodeHtml(cha.Html);
+                var page = MiniblinkSyncManager.Get().GetHtmlSyncSafe(visit_url, new AddonPageCheckHtmlImp(), 1);
+                HtmlNode doc = BaseHtmlUntil.GetUrlRootNodeHtml(page.Html);
                 if ((doc == null)) {
                     errorInfo = "其他错误";
                     return result;
@@ -38,8 +38,8 @@ namespace TelsaLix.AddonSeeker {
         /// </summary>
         public List<ScreenshotMap> GetScreenshots(string url) {
             try {
-                var cha = MiniblinkSyncManager.Get().GetHtmlSyncSafe(url, new AddonDetailCheckHtmlImp(), 1);
-                HtmlNode doc = BaseHtmlUntil.GetUrlRootNodeHtml(cha.Html);
+                var page = MiniblinkSyncManager.Get().GetHtmlSyncSafe(url, new AddonDetailCheckHtmlImp(), 1);
+                HtmlNode doc = BaseHtmlUntil.GetUrlRootNodeHtml(page.Html);
                 if ((doc == null)) {
                     return null;
                 }
@@ -50,7 +50,7 @@ namespace TelsaLix.AddonSeeker {
                         ScreenshotMap screenshot = new ScreenshotMap();
                         // Gallery links are protocol-relative, as in GetAddonSelf.
                         screenshot.image_url = ("http:" + li.GetAttributeValue("href", ""));
-                        screenshot.title = StringFormat.HtmlEntitiesEncode(li.GetAttributeValue("title", ""));
+                        screenshot.title = StringFormat.HtmlEntitiesDecode(li.GetAttributeValue("title", ""));
                         HtmlNode img = li.SelectSingleNode(".//img");
                         if ((img != null)) {
                             screenshot.thumbnail_url = ("http:" + img.GetAttributeValue("src", ""));

@@ -29,8 +29,8 @@ namespace TelsaLix.AddonSeeker {
                 string url = this.WebnameToUrl(webname);
                 // Rendered through the Miniblink manager; AddonDetailCheckHtmlImp decides when the
                 // page has loaded far enough to read.
-                var cha = MiniblinkSyncManager.Get().GetHtmlSyncSafe(url, new AddonDetailCheckHtmlImp(), 1);
-                HtmlNode doc = BaseHtmlUntil.GetUrlRootNodeHtml(cha.Html);
+                var page = MiniblinkSyncManager.Get().GetHtmlSyncSafe(url, new AddonDetailCheckHtmlImp(), 1);
+                HtmlNode doc = BaseHtmlUntil.GetUrlRootNodeHtml(page.Html);
                 if ((doc == null)) {
                     // -1 marks "could not read", distinct from any real timestamp.
                     return -1;
@@ -41,11 +41,11 @@ namespace TelsaLix.AddonSeeker {
                         // Only the section with id "info_t" holds the update line; other boxtab
                         // sections are skipped.
                         if ((node.Id == "info_t")) {
-                            HtmlNode dettlenode = node.SelectSingleNode(".//div[@id='safe']");
+                            HtmlNode updatednode = node.SelectSingleNode(".//div[@id='safe']");
                             // Expects text like "Updated: 03-15-19 07:42 PM"; any other shape
                             // throws and the method returns -1 through the catch.
                             DateTime updateTime = DateTime.ParseExact(
-                                        dettlenode.InnerText.Replace("Updated: ", ""), 
+                                        updatednode.InnerText.Replace("Updated: ", ""), 
                                         "MM-dd-yy hh:mm tt", 
                                         CultureInfo.InvariantCulture);
                             
@@ -75,8 +75,8 @@ namespace TelsaLix.AddonSeeker {
                 ALog.D(("Get Addon Detail visit_url "
                             + visit_url));
                 string url = this.WebnameToUrl(webname);
-                var cha = MiniblinkSyncManager.Get().GetHtmlSyncSafe(url, new AddonDetailCheckHtmlImp(), 1);
-                HtmlNode doc = BaseHtmlUntil.GetUrlRootNodeHtml(cha.Html);
+                var page = MiniblinkSyncManager.Get().GetHtmlSyncSafe(url, new AddonDetailCheckHtmlImp(), 1);
+                HtmlNode doc = BaseHtmlUntil.GetUrlRootNodeHtml(page.Html);
                 if ((doc == null)) {
                     return null;
                 }
@@ -88,9 +88,9 @@ namespace TelsaLix.AddonSeeker {
                             // The game version is the markup of the first child of the patch
                             // block, and may be null when the block is empty.
                             result.GameVerison = patchnode.FirstChild?.InnerHtml;
-                            HtmlNode dettlenode = node.SelectSingleNode(".//div[@id='safe']");
+                            HtmlNode updatednode = node.SelectSingleNode(".//div[@id='safe']");
                             DateTime updateTime = System.DateTime.ParseExact(
-                                        dettlenode.InnerText.Replace("Updated: ", ""), 
+                                        updatednode.InnerText.Replace("Updated: ", ""), 
                                         "MM-dd-yy hh:mm tt", 
                                         CultureInfo.InvariantCulture);
                             
@@ -170,7 +170,7 @@ namespace TelsaLix.AddonSeeker {
                             cate.parent = parent;
                             HtmlNode firstNode = node.SelectSingleNode(".//a");
                             if ((firstNode != null)) {
-                                cate.category = StringFormat.HtmlEntitiesEncode(firstNode.InnerText);
+                                cate.category = StringFormat.HtmlEntitiesDecode(firstNode.InnerText);
                                 string href = firstNode.GetAttributeValue("href", "");
                                 string child_href = "";
                                 // Absolute links on the site host are cut to their path; relative
@@ -315,8 +315,8 @@ namespace TelsaLix.AddonSeeker {
                 visit_url = (visit_url 
                             + this.GetFilter(cid, sort_types, page_num));
                 ALog.D(("visit_url " + visit_url));
-                var cha = MiniblinkSyncManager.Get().GetHtmlSyncSafe(visit_url, new AddonPageCheckHtmlImp(), 1);
-                HtmlNode doc = BaseHtmlUntil.GetUrlRootNodeHtml(cha.Html);
+                var page = MiniblinkSyncManager.Get().GetHtmlSyncSafe(visit_url, new AddonPageCheckHtmlImp(), 1);
+                HtmlNode doc = BaseHtmlUntil.GetUrlRootNodeHtml(page.Html);
                 errorInfo = null;
                 if ((doc == null)) {
                     return result;
@@ -355,26 +355,26 @@ namespace TelsaLix.AddonSeeker {
             HtmlNodeCollection MainNodes = doc.SelectNodes(".//div[@class='file']");
             if ((MainNodes != null)) {
                 foreach (HtmlNode MainNode in MainNodes) {
-                    AddonObject tem = new AddonObject();
-                    tem.webType = "wi";
+                    AddonObject addon = new AddonObject();
+                    addon.webType = "wi";
                     HtmlNode imagenode = MainNode.SelectSingleNode(".//div[@class='preview']");
                     if ((imagenode != null)) {
                         HtmlNode node = imagenode.SelectSingleNode(".//img");
                         if ((node != null)) {
-                            tem.src = StringFormat.HtmlEntitiesEncode(node.GetAttributeValue("src", ""));
-                            tem.src = ("http:" + tem.src);
+                            addon.src = StringFormat.HtmlEntitiesDecode(node.GetAttributeValue("src", ""));
+                            addon.src = ("http:" + addon.src);
                         }
                     }
                     HtmlNode H2node = MainNode.SelectSingleNode(".//h2");
                     if ((H2node != null)) {
                         HtmlNode v_node = H2node.SelectSingleNode(".//div");
                         if ((v_node != null)) {
-                            tem.version = v_node.InnerText;
+                            addon.version = v_node.InnerText;
                         }
                         HtmlNode li = H2node.SelectSingleNode(".//a");
                         if ((li != null)) {
-                            tem.webname = StringFormat.HtmlEntitiesEncode(li.GetAttributeValue("href", ""));
-                            tem.addonname = StringFormat.HtmlEntitiesEncode(li.InnerText);
+                            addon.webname = StringFormat.HtmlEntitiesDecode(li.GetAttributeValue("href", ""));
+                            addon.addonname = StringFormat.HtmlEntitiesDecode(li.InnerText);
                         }
                     }
                     HtmlNode statsnode = MainNode.SelectSingleNode(".//div[@class='stats']");
@@ -383,7 +383,7 @@ namespace TelsaLix.AddonSeeker {
                         if ((download != null)) {
                             string[] endArr = download.InnerText.Trim().Split(' ');
                             if ((endArr.Length > 0)) {
-                                tem.downloaded = endArr[0];
+                                addon.downloaded = endArr[0];
                             }
                         }
                         HtmlNode update = statsnode.SelectSingleNode(".//div[@class='updated']");
@@ -391,12 +391,12 @@ namespace TelsaLix.AddonSeeker {
                             string usefulstr = update.InnerText.Replace("Updated", "").Trim();
                             // A date that cannot be parsed throws and ends the listing,
                             // returning only the entries added before it.
-                            tem.updated = ConvertTime(usefulstr, _1970).ToString();
+                            addon.updated = ConvertTime(usefulstr, _1970).ToString();
                         }
                     }
                     // The href is the key; an entry without a link has a null webname, and Add
                     // then throws.
-                    result.Add(tem.webname, tem);
+                    result.Add(addon.webname, addon);
                 }
             }
         }

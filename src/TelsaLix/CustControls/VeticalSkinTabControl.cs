@@ -136,15 +136,15 @@ namespace TelsaLix.CustControls
                 {
                     if (i == SelectedIndex)
                     {
-                        Color color2 = System.Drawing.Color.FromArgb(50, System.Drawing.Color.DimGray);
-                        Color linearGradient2 = System.Drawing.Color.FromArgb(50, System.Drawing.Color.White);
+                        Color gradientStart = System.Drawing.Color.FromArgb(50, System.Drawing.Color.DimGray);
+                        Color gradientEnd = System.Drawing.Color.FromArgb(50, System.Drawing.Color.White);
                         // Uses ItemSize with width and height swapped to cover a left-aligned tab,
                         // starting 2 px left of its rectangle.
-                        Rectangle CircleR = new Rectangle(GetTabRect(i).X - 2, GetTabRect(i).Y, ItemSize.Height, ItemSize.Width);
+                        Rectangle selectedRect = new Rectangle(GetTabRect(i).X - 2, GetTabRect(i).Y, ItemSize.Height, ItemSize.Width);
 
-                        using (Brush SelecedBrush = new LinearGradientBrush(CircleR, color2, linearGradient2, LinearGradientMode.Horizontal))
+                        using (Brush selectedBrush = new LinearGradientBrush(selectedRect, gradientStart, gradientEnd, LinearGradientMode.Horizontal))
                         {
-                            e.Graphics.FillRectangle(SelecedBrush, CircleR);
+                            e.Graphics.FillRectangle(selectedBrush, selectedRect);
                         }
 
                         Rectangle mRect = GetTabRect(i);

@@ -134,12 +134,12 @@ namespace TelsaLix.CustomView
                 if (hDC.ToInt32() == 0)
                     return;
                 System.Drawing.Drawing2D.GraphicsPath path = new System.Drawing.Drawing2D.GraphicsPath();
-                int eclipseDim = 10;
+                int arcDiameter = 10;
                 Rectangle cb = ClientRectangle;
-                path.AddArc(0, 0, eclipseDim, eclipseDim, 180, 90);
-                path.AddArc(cb.Width - eclipseDim - 1, 0, eclipseDim, eclipseDim, 270, 90);
-                path.AddArc(cb.Width - eclipseDim - 1, cb.Height - eclipseDim - 1, eclipseDim, eclipseDim, 0, 90);
-                path.AddArc(0, cb.Height - eclipseDim - 1, eclipseDim, eclipseDim, 90, 90);
+                path.AddArc(0, 0, arcDiameter, arcDiameter, 180, 90);
+                path.AddArc(cb.Width - arcDiameter - 1, 0, arcDiameter, arcDiameter, 270, 90);
+                path.AddArc(cb.Width - arcDiameter - 1, cb.Height - arcDiameter - 1, arcDiameter, arcDiameter, 0, 90);
+                path.AddArc(0, cb.Height - arcDiameter - 1, arcDiameter, arcDiameter, 90, 90);
                 path.CloseFigure();
                 using (Graphics g = Graphics.FromHdc(hDC))
                 {

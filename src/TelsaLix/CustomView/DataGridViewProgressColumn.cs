@@ -49,16 +49,16 @@ namespace TelsaLix.CustomView
                     g.FillRectangle(back, cellBounds.X, cellBounds.Y, cellBounds.Width, cellBounds.Height);
                 return;
             }
-            int drawWidth;
+            int percentage;
             // Any non-null value must print as an integer; int.Parse throws on other text.
             if ((value != null) && (value.ToString().Length > 0))
-                drawWidth = int.Parse(value.ToString());
+                percentage = int.Parse(value.ToString());
             else
-                drawWidth = 0;
+                percentage = 0;
 
             // 45 becomes 0.45; in a 200 px cell the bar is 0.45*200-4 = 86 px wide, and 100 fills
             // all but 2 px on each side.
-            float percent = (float)drawWidth / 100;// Value property must be an int...
+            float fraction = (float)percentage / 100;// Value property must be an int...
 
             Brush cellForegroud = new SolidBrush(cellStyle.ForeColor);
 
@@ -66,19 +66,19 @@ namespace TelsaLix.CustomView
             base.Paint(g, clipBounds, cellBounds,
                        rowIndex, cellState, value, formattedValue, errorText,
                        cellStyle, advancedBorderStyle, paintParts & ~DataGridViewPaintParts.ContentForeground);
-            if (percent > 0.0 || percent - 0.0 < Single.Epsilon)//处理值不为Null,且有值变化的时候
+            if (fraction > 0.0 || fraction - 0.0 < Single.Epsilon)//处理值不为Null,且有值变化的时候
             {
 
 
                 using (Brush bar = new SolidBrush(Color.FromArgb(163, 189, 242)))
                 {
                     g.FillRectangle(bar, cellBounds.X + 2, cellBounds.Y + 2,
-                         Convert.ToInt32((percent * cellBounds.Width) - 4), cellBounds.Height - 4);
+                         Convert.ToInt32((fraction * cellBounds.Width) - 4), cellBounds.Height - 4);
                 }
 
 
 
-                g.DrawString(drawWidth.ToString() + "%", cellStyle.Font, cellForegroud, cellBounds.X + 6, cellBounds.Y + 2);
+                g.DrawString(percentage.ToString() + "%", cellStyle.Font, cellForegroud, cellBounds.X + 6, cellBounds.Y + 2);
 
             }
             else
@@ -86,11 +86,11 @@ namespace TelsaLix.CustomView
                 if (DataGridView.CurrentRow.Index == rowIndex)
                 {
                     using (Brush selectedFore = new SolidBrush(cellStyle.SelectionForeColor))
-                        g.DrawString(drawWidth.ToString() + "%", cellStyle.Font, selectedFore, cellBounds.X + 6, cellBounds.Y + 2);
+                        g.DrawString(percentage.ToString() + "%", cellStyle.Font, selectedFore, cellBounds.X + 6, cellBounds.Y + 2);
                 }
                 else
                 {
-                    g.DrawString(drawWidth.ToString() + "%", cellStyle.Font, cellForegroud, cellBounds.X + 6, cellBounds.Y + 2);
+                    g.DrawString(percentage.ToString() + "%", cellStyle.Font, cellForegroud, cellBounds.X + 6, cellBounds.Y + 2);
 
                 }
             }

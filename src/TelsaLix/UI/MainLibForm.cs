@@ -553,39 +553,39 @@ namespace TelsaLix.UI
 
 			NewsLabel.ForeColor = ThemeColors.RegularText;
 
-			Color mytitle1 = System.Drawing.Color.FromArgb(242, 242, 242);
-			Color mytitle2 = System.Drawing.Color.FromArgb(209, 209, 209);
+			Color titleBackBegin = System.Drawing.Color.FromArgb(242, 242, 242);
+			Color titleBackEnd = System.Drawing.Color.FromArgb(209, 209, 209);
 
 			LocalAddonGrid.AlternatingCellBackColor = acbc;
 			LocalAddonGrid.MouseCellBackColor = mcbc;
 			LocalAddonGrid.ColumnSelectBackColor = mcbc;
-			LocalAddonGrid.TitleBackColorBegin = mytitle1;
-			LocalAddonGrid.TitleBackColorEnd = mytitle2;
+			LocalAddonGrid.TitleBackColorBegin = titleBackBegin;
+			LocalAddonGrid.TitleBackColorEnd = titleBackEnd;
 
 			AuInnerAddonGrid.AlternatingCellBackColor = acbc;
 			AuInnerAddonGrid.MouseCellBackColor = mcbc;
 			AuInnerAddonGrid.ColumnSelectBackColor = mcbc;
-			AuInnerAddonGrid.TitleBackColorBegin = mytitle1;
-			AuInnerAddonGrid.TitleBackColorEnd = mytitle2;
+			AuInnerAddonGrid.TitleBackColorBegin = titleBackBegin;
+			AuInnerAddonGrid.TitleBackColorEnd = titleBackEnd;
 
 			AuInnerPackGrid.AlternatingCellBackColor = acbc;
 			AuInnerPackGrid.MouseCellBackColor = mcbc;
 			AuInnerPackGrid.ColumnSelectBackColor = mcbc;
-			AuInnerPackGrid.TitleBackColorBegin = mytitle1;
-			AuInnerPackGrid.TitleBackColorEnd = mytitle2;
+			AuInnerPackGrid.TitleBackColorBegin = titleBackBegin;
+			AuInnerPackGrid.TitleBackColorEnd = titleBackEnd;
 
 			AddonGrid.ColumnSelectBackColor = mcbc;
 			AddonGrid.AlternatingCellBackColor = acbc;
 			AddonGrid.MouseCellBackColor = mcbc;
-			AddonGrid.TitleBackColorBegin = mytitle1;
-			AddonGrid.TitleBackColorEnd = mytitle2;
+			AddonGrid.TitleBackColorBegin = titleBackBegin;
+			AddonGrid.TitleBackColorEnd = titleBackEnd;
 
 
 			ThirdAddonGrid.ColumnSelectBackColor = mcbc;
 			ThirdAddonGrid.AlternatingCellBackColor = acbc;
 			ThirdAddonGrid.MouseCellBackColor = mcbc;
-			ThirdAddonGrid.TitleBackColorBegin = mytitle1;
-			ThirdAddonGrid.TitleBackColorEnd = mytitle2;
+			ThirdAddonGrid.TitleBackColorBegin = titleBackBegin;
+			ThirdAddonGrid.TitleBackColorEnd = titleBackEnd;
 
 		}
 		protected void InitThemeClassic()

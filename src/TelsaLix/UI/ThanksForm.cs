@@ -28,7 +28,7 @@ namespace TelsaLix.UI
         private PictureBox FirstAuthorPic;
         private Label label1;
         private PictureBox pictureBox1;
-        private Label cxFlatTextBox1;
+        private Label IntroLabel;
         private SkinPanel ThanksPanel;
         public CxFlatTextArea ThanksTextBox;
 
@@ -51,7 +51,7 @@ namespace TelsaLix.UI
 
             // Fills the "%s1" placeholder in the designer text with the day count, e.g. 2019-06-15
             // gives 365.
-            cxFlatTextBox1.Text = cxFlatTextBox1.Text.Replace("%s1", runDay.ToString());
+            IntroLabel.Text = IntroLabel.Text.Replace("%s1", runDay.ToString());
 
             FirstAuthorLabel.Focus();
         }
@@ -93,7 +93,7 @@ namespace TelsaLix.UI
             this.FirstPanel = new CCWin.SkinControl.SkinPanel();
             this.ThanksPanel = new CCWin.SkinControl.SkinPanel();
             this.ThanksTextBox = new CxFlatUI.CxFlatTextArea();
-            this.cxFlatTextBox1 = new System.Windows.Forms.Label();
+            this.IntroLabel = new System.Windows.Forms.Label();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.label1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
@@ -117,7 +117,7 @@ namespace TelsaLix.UI
             // 
             this.FirstPanel.BackColor = System.Drawing.Color.White;
             this.FirstPanel.Controls.Add(this.ThanksPanel);
-            this.FirstPanel.Controls.Add(this.cxFlatTextBox1);
+            this.FirstPanel.Controls.Add(this.IntroLabel);
             this.FirstPanel.Controls.Add(this.pictureBox1);
             this.FirstPanel.Controls.Add(this.label1);
             this.FirstPanel.Controls.Add(this.label2);
@@ -174,15 +174,15 @@ namespace TelsaLix.UI
             this.ThanksTextBox.Text = "loading...";
             this.ThanksTextBox.UseSystemPasswordChar = false;
             // 
-            // cxFlatTextBox1
+            // IntroLabel
             // 
-            this.cxFlatTextBox1.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.cxFlatTextBox1.ForeColor = System.Drawing.Color.Black;
-            this.cxFlatTextBox1.Location = new System.Drawing.Point(34, 77);
-            this.cxFlatTextBox1.Name = "cxFlatTextBox1";
-            this.cxFlatTextBox1.Size = new System.Drawing.Size(421, 97);
-            this.cxFlatTextBox1.TabIndex = 36;
-            this.cxFlatTextBox1.Text = "9+年资深程序猿，克尔苏加德10+年老玩家，倾情奉献。一款替代twitch的魔兽世界插件下载和更新的软件。提供了大量更新和备份功能，以及附属工具。打赏备注：请尊重原作者，喜爱某款插件请对插件作者进行打赏，喜欢我们的付出打赏我们。直至今日%s1天。";
+            this.IntroLabel.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.IntroLabel.ForeColor = System.Drawing.Color.Black;
+            this.IntroLabel.Location = new System.Drawing.Point(34, 77);
+            this.IntroLabel.Name = "IntroLabel";
+            this.IntroLabel.Size = new System.Drawing.Size(421, 97);
+            this.IntroLabel.TabIndex = 36;
+            this.IntroLabel.Text = "9+年资深程序猿，克尔苏加德10+年老玩家，倾情奉献。一款替代twitch的魔兽世界插件下载和更新的软件。提供了大量更新和备份功能，以及附属工具。打赏备注：请尊重原作者，喜爱某款插件请对插件作者进行打赏，喜欢我们的付出打赏我们。直至今日%s1天。";
             // 
             // pictureBox1
             // 

@@ -333,7 +333,7 @@ namespace TelsaLix.http
                 throw new Exception("线程错误");
             }
             SpiderViewBase wb = null;
-            bool b;
+            bool loaded;
             CurseCheckHtmlBase vCheckHtml;
 
             // Picking a view and starting its Load happen under one lock, so two threads cannot
@@ -385,10 +385,10 @@ namespace TelsaLix.http
                 // scan the pool. The wait flag is set before the load starts, so a page that
                 // finishes at once still finds it and its Notify cannot be lost.
                 wb.IsWaitedByOut = true;
-                b = wb.Load(link, vCheckHtml, mod);
-                ALog.D(MULTI_THREAD_TAG, wb.Tag + " loaded=" + b + ", " + link);
+                loaded = wb.Load(link, vCheckHtml, mod);
+                ALog.D(MULTI_THREAD_TAG, wb.Tag + " loaded=" + loaded + ", " + link);
             }
-            if (!b)
+            if (!loaded)
             {
                 throw new Exception("获取错误");
             }
@@ -412,7 +412,7 @@ namespace TelsaLix.http
             }
 
             string html = null; 
-            if (b && checkHtmlFunc == null)
+            if (loaded && checkHtmlFunc == null)
             {
                 var pWrapper = vCheckHtml as AnyWebsiteCheckHtmlWithNotify;
                 if (pWrapper!=null)
@@ -420,7 +420,7 @@ namespace TelsaLix.http
                     html = pWrapper.LastHtml;
                 }
             }
-            else if (b && checkHtmlFunc!= null)
+            else if (loaded && checkHtmlFunc!= null)
             {
                 var pWrapper = vCheckHtml as CurseCheckHtmlWithNotifyWrapper;
                 if (pWrapper != null)

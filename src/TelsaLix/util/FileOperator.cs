@@ -20,7 +20,7 @@ namespace TelsaLix.util
         /// <summary>
         /// 有效数据
         /// </summary>
-        private Dictionary<string, string> FileInfo;
+        private Dictionary<string, string> Entries;
 
         /// <summary>
         /// 文件路径
@@ -33,10 +33,10 @@ namespace TelsaLix.util
         private System.Text.Encoding mFileEncoding = System.Text.Encoding.Default;
 
         //构造函数
-        public FileOperator(string str)
+        public FileOperator(string filePath)
         {
-            this.FilePath = str;
-            FileInfo = new Dictionary<string, string>();
+            this.FilePath = filePath;
+            Entries = new Dictionary<string, string>();
         }
 
         /// <summary>
@@ -44,8 +44,8 @@ namespace TelsaLix.util
         /// </summary>
         ~FileOperator()
         {
-            FileInfo.Clear();
-            FileInfo = null;
+            Entries.Clear();
+            Entries = null;
         }
 
         /// <summary>
@@ -86,7 +86,7 @@ namespace TelsaLix.util
             bool ret = true;
             // The dictionary is emptied before the existence check, so a missing file leaves no
             // old entries behind.
-            FileInfo.Clear();
+            Entries.Clear();
             if (!File.Exists(url))
             {
                 return false;
@@ -107,13 +107,13 @@ namespace TelsaLix.util
                         // 原始数据
                         string key = string.Format("{0}{1}", Prefix, i);
                         i++;
-                        if (FileInfo.ContainsKey(key))
+                        if (Entries.ContainsKey(key))
                         {
-                            FileInfo[key] = strLine;
+                            Entries[key] = strLine;
                         }
                         else
                         {
-                            FileInfo.Add(key, strLine);
+                            Entries.Add(key, strLine);
                         }
 
                         continue;
@@ -133,13 +133,13 @@ namespace TelsaLix.util
                         }
                         string key = strLine.Substring(0, index).Trim();
                         // A repeated key keeps the last value read.
-                        if (FileInfo.ContainsKey(key))
+                        if (Entries.ContainsKey(key))
                         {
-                            FileInfo[key] = strLine.Substring(index + 1, strLine.Length - index - 1);
+                            Entries[key] = strLine.Substring(index + 1, strLine.Length - index - 1);
                         }
                         else
                         {
-                            FileInfo.Add(key, strLine.Substring(index + 1, strLine.Length - index - 1));
+                            Entries.Add(key, strLine.Substring(index + 1, strLine.Length - index - 1));
                         }
                     }
                     else
@@ -147,13 +147,13 @@ namespace TelsaLix.util
                         // 其余保留数据
                         string key = string.Format("{0}{1}", Prefix, i);
                         i++;
-                        if (FileInfo.ContainsKey(key))
+                        if (Entries.ContainsKey(key))
                         {
-                            FileInfo[key] = strLine;
+                            Entries[key] = strLine;
                         }
                         else
                         {
-                            FileInfo.Add(key, strLine);
+                            Entries.Add(key, strLine);
                         }
                     }
                 }
@@ -164,7 +164,7 @@ namespace TelsaLix.util
                 ALog.D(ex.ToString());
                 // On any read error the dictionary is emptied, so Get returns "" for every key
                 // afterwards.
-                FileInfo.Clear();
+                Entries.Clear();
                 ret = false;
             }
 
@@ -179,9 +179,9 @@ namespace TelsaLix.util
         public string Get(string key)
         {
             string valueStr = "";
-            if (FileInfo.ContainsKey(key))
+            if (Entries.ContainsKey(key))
             {
-                valueStr = FileInfo[key];
+                valueStr = Entries[key];
             }
             // Absent keys and null values both come back as "".
             return valueStr ?? "";
@@ -195,13 +195,13 @@ namespace TelsaLix.util
         /// <param name="do_flush">写入文件</param>
         public void Set(string key, string value, bool do_flush = false)
         {
-            if (FileInfo.ContainsKey(key))
+            if (Entries.ContainsKey(key))
             {
-                FileInfo[key] = value;
+                Entries[key] = value;
             }
             else
             {
-                FileInfo.Add(key, value);
+                Entries.Add(key, value);
             }
 
             if (do_flush)
@@ -217,9 +217,9 @@ namespace TelsaLix.util
         /// <param name="do_flush">在写入文件</param>
         public void Del(string key, bool do_flush = false)
         {
-            if (FileInfo.ContainsKey(key))
+            if (Entries.ContainsKey(key))
             {
-                FileInfo.Remove(key);
+                Entries.Remove(key);
                 if (do_flush)
                 {
                     FlushFile();
@@ -250,17 +250,17 @@ namespace TelsaLix.util
 
                 // Output order is dictionary enumeration order; raw lines are written as they are,
                 // entries as "## key:value".
-                foreach (string key in FileInfo.Keys)
+                foreach (string key in Entries.Keys)
                 {
                     // Guards Substring against keys shorter than the prefix.
                     int keyLen = key.Length > Prefix.Length ? Prefix.Length : key.Length;
                     if (Prefix == key.Substring(0, keyLen))
                     {
-                        sw.WriteLine(FileInfo[key]);
+                        sw.WriteLine(Entries[key]);
                     }
                     else
                     {
-                        valueStr = string.Format("## {0}:{1}", key, FileInfo[key]);
+                        valueStr = string.Format("## {0}:{1}", key, Entries[key]);
                         sw.WriteLine(valueStr);
                     }
                 }

@@ -5,9 +5,8 @@ namespace TelsaLix.util
     public class StringFormat
     {
         //字符串处理
-        public static string HtmlEntitiesEncode(string theString)
+        public static string HtmlEntitiesDecode(string theString)
         {
-            // Despite the name, this decodes entities back to plain characters.
             theString = theString.Replace("&gt;", ">");
             theString = theString.Replace("&lt;", "<");
             theString = theString.Replace("&nbsp;", " ");

@@ -73,14 +73,14 @@ namespace TelsaLix.util
         /// </summary>
         private byte[] DecompressInner(byte[] zippedData)
         {
-            using GZipStream ms = new GZipStream(new MemoryStream(zippedData), CompressionMode.Decompress);
+            using GZipStream zip = new GZipStream(new MemoryStream(zippedData), CompressionMode.Decompress);
             MemoryStream outBuffer = new MemoryStream();
             byte[] block = new byte[1024];
             // Reads in 1024-byte blocks until Read returns 0, since the decompressed size is not
             // known in advance.
             for (; ; )
             {
-                int readSize = ms.Read(block, 0, block.Length);
+                int readSize = zip.Read(block, 0, block.Length);
                 if (readSize <= 0)
                 {
                     break;
@@ -90,7 +90,7 @@ namespace TelsaLix.util
                     outBuffer.Write(block, 0, readSize);
                 }
             }
-            ms.Close();
+            zip.Close();
 
             return outBuffer.ToArray();
         }

@@ -42,7 +42,7 @@ namespace TelsaLix.Tests.Lib
             Assert.Equal(InterfaceVersionControl.INTERFACE_VERSION_TYPE_9_0, ivc.GetCurseGameVersionType("9.0.2"));
             Assert.Equal(InterfaceVersionControl.INTERFACE_VERSION_TYPE_8_0, ivc.GetCurseGameVersionType("8.3.0"));
 
-            Assert.Equal(10000, BaseInfos.MessageLooper.Util.GetTicket(1));
+            Assert.Equal(10000, BaseInfos.MessageLooper.Util.GetTicks(1));
             Assert.Equal(1, BaseInfos.MessageLooper.Util.GetMilliseconds(10000));
         }
 

@@ -51,7 +51,7 @@ namespace TelsaLix.Tests.Lib
         public void Md5AndEntityDecoding()
         {
             Assert.Equal("900150983cd24fb0d6963f7d28e17f72", Md5.GetMD5("abc"));
-            Assert.Equal("<a> \"b\" 'c' &lt;", StringFormat.HtmlEntitiesEncode("&lt;a&gt;&nbsp;&quot;b&quot; &#39;c&#x27; &amp;lt;"));
+            Assert.Equal("<a> \"b\" 'c' &lt;", StringFormat.HtmlEntitiesDecode("&lt;a&gt;&nbsp;&quot;b&quot; &#39;c&#x27; &amp;lt;"));
         }
 
         [Fact]

@@ -198,7 +198,7 @@ namespace TelsaLix.Tests.Windows
             {
                 form.Show();
                 int days = (int)(DateTime.Now - new DateTime(2018, 6, 15)).TotalDays;
-                Assert.Contains(days.ToString(), UiHelper.Field<Label>(form, "cxFlatTextBox1").Text);
+                Assert.Contains(days.ToString(), UiHelper.Field<Label>(form, "IntroLabel").Text);
                 Assert.NotEqual("感谢名单", form.ThanksTextBox.Text);
                 Assert.True(UiHelper.WaitUntil(() => form.ThanksTextBox.Text == "感谢名单", 5000));
             }
