@@ -19,7 +19,7 @@ namespace TelsaLix.AddonSeeker {
             // Category hrefs may carry a "/wow" segment that the project host does not use; for
             // example "/wow/addons/bags" becomes "/addons/bags" before the host is prefixed.
             cate_href = cate_href.Replace("/wow", "");
-            string url = (AddonProjectPrefix + (cate_href + ("?" + filter)));
+            string url = AddonProjectPrefix + cate_href + "?" + filter;
             try {
                 // On success errorInfo is set by the helper; if it throws, errorInfo is replaced
                 // with a generic message and the entries collected so far are still returned.

@@ -17,17 +17,17 @@ namespace TelsaLix.AddonSeeker {
             Dictionary<string, AddonObject> result = new Dictionary<string, AddonObject>();
             errorInfo = null;
             try {
-                string visit_url = (WowInterfaceBase + "/downloads/search.php?search=" + Uri.EscapeDataString(queryWords) + "&page=" + pageNum.ToString());
+                string visit_url = WowInterfaceBase + "/downloads/search.php?search=" + Uri.EscapeDataString(queryWords) + "&page=" + pageNum.ToString();
                 var page = MiniblinkSyncManager.Get().GetHtmlSyncSafe(visit_url, new AddonPageCheckHtmlImp(), 1);
                 HtmlNode doc = BaseHtmlUntil.GetUrlRootNodeHtml(page.Html);
-                if ((doc == null)) {
+                if (doc == null) {
                     errorInfo = "其他错误";
                     return result;
                 }
                 this.ReadAddonPage(doc, ref total, result);
             }
             catch (Exception e) {
-                ALog.E(("WowInterfaceWebsite:Search" + e.ToString()));
+                ALog.E("WowInterfaceWebsite:Search" + e.ToString());
             }
             return result;
         }
@@ -40,20 +40,20 @@ namespace TelsaLix.AddonSeeker {
             try {
                 var page = MiniblinkSyncManager.Get().GetHtmlSyncSafe(url, new AddonDetailCheckHtmlImp(), 1);
                 HtmlNode doc = BaseHtmlUntil.GetUrlRootNodeHtml(page.Html);
-                if ((doc == null)) {
+                if (doc == null) {
                     return null;
                 }
                 List<ScreenshotMap> result = new List<ScreenshotMap>();
                 HtmlNodeCollection imagesnode = doc.SelectNodes(".//a[@class='lightbox']");
-                if ((imagesnode != null)) {
+                if (imagesnode != null) {
                     foreach (HtmlNode li in imagesnode) {
                         ScreenshotMap screenshot = new ScreenshotMap();
                         // Gallery links are protocol-relative, as in GetAddonSelf.
-                        screenshot.image_url = ("http:" + li.GetAttributeValue("href", ""));
+                        screenshot.image_url = "http:" + li.GetAttributeValue("href", "");
                         screenshot.title = StringFormat.HtmlEntitiesDecode(li.GetAttributeValue("title", ""));
                         HtmlNode img = li.SelectSingleNode(".//img");
-                        if ((img != null)) {
-                            screenshot.thumbnail_url = ("http:" + img.GetAttributeValue("src", ""));
+                        if (img != null) {
+                            screenshot.thumbnail_url = "http:" + img.GetAttributeValue("src", "");
                         }
                         result.Add(screenshot);
                     }

@@ -31,16 +31,16 @@ namespace TelsaLix.AddonSeeker {
                 // page has loaded far enough to read.
                 var page = MiniblinkSyncManager.Get().GetHtmlSyncSafe(url, new AddonDetailCheckHtmlImp(), 1);
                 HtmlNode doc = BaseHtmlUntil.GetUrlRootNodeHtml(page.Html);
-                if ((doc == null)) {
+                if (doc == null) {
                     // -1 marks "could not read", distinct from any real timestamp.
                     return -1;
                 }
                 HtmlNodeCollection MainNodes = doc.SelectNodes(".//div[@class='boxtab-section']");
-                if ((MainNodes != null)) {
+                if (MainNodes != null) {
                     foreach (HtmlNode node in MainNodes) {
                         // Only the section with id "info_t" holds the update line; other boxtab
                         // sections are skipped.
-                        if ((node.Id == "info_t")) {
+                        if (node.Id == "info_t") {
                             HtmlNode updatednode = node.SelectSingleNode(".//div[@id='safe']");
                             // Expects text like "Updated: 03-15-19 07:42 PM"; any other shape
                             // throws and the method returns -1 through the catch.
@@ -72,18 +72,17 @@ namespace TelsaLix.AddonSeeker {
                 result.Webname = webname;
                 result.Webtype = "wi";
                 string visit_url = this.WebnameToUrl(webname);
-                ALog.D(("Get Addon Detail visit_url "
-                            + visit_url));
+                ALog.D("Get Addon Detail visit_url " + visit_url);
                 string url = this.WebnameToUrl(webname);
                 var page = MiniblinkSyncManager.Get().GetHtmlSyncSafe(url, new AddonDetailCheckHtmlImp(), 1);
                 HtmlNode doc = BaseHtmlUntil.GetUrlRootNodeHtml(page.Html);
-                if ((doc == null)) {
+                if (doc == null) {
                     return null;
                 }
                 HtmlNodeCollection MainNodes = doc.SelectNodes(".//div[@class='boxtab-section']");
-                if ((MainNodes != null)) {
+                if (MainNodes != null) {
                     foreach (HtmlNode node in MainNodes) {
-                        if ((node.Id == "info_t")) {
+                        if (node.Id == "info_t") {
                             HtmlNode patchnode = node.SelectSingleNode(".//div[@id='patch']");
                             // The game version is the markup of the first child of the patch
                             // block, and may be null when the block is empty.
@@ -106,12 +105,12 @@ namespace TelsaLix.AddonSeeker {
                             // author block.
                             result.Author = Utils.GetWordsWithin(authnode.InnerHtml, "<b>", "</b>");
                             HtmlNodeCollection imagesnode = node.SelectNodes(".//a[@class='lightbox']");
-                            if ((imagesnode != null)) {
+                            if (imagesnode != null) {
                                 result.PreviewLinks = new List<string>();
                                 foreach (HtmlNode li in imagesnode) {
                                     // Gallery links are protocol-relative ("//..."), so a
                                     // scheme is prepended.
-                                    result.PreviewLinks.Add(("http:" + li.GetAttributeValue("href", "")));
+                                    result.PreviewLinks.Add("http:" + li.GetAttributeValue("href", ""));
                                 }
                             }
                             // Throws if the info section has no postmessage div, which skips the
@@ -124,9 +123,9 @@ namespace TelsaLix.AddonSeeker {
                 // The changelog sits in a hidden tab section, separate from the visible info
                 // sections.
                 HtmlNodeCollection nodelist = doc.SelectNodes(".//div[@class='boxtab-section-hide']");
-                if ((nodelist != null)) {
+                if (nodelist != null) {
                     foreach (HtmlNode node in nodelist) {
-                        if ((node.Id == "changelog_t")) {
+                        if (node.Id == "changelog_t") {
                             result.HtmlChangelog = node.SelectSingleNode(".//div[@class='postmessage']")?.InnerHtml;
                             break;
                         }
@@ -153,15 +152,15 @@ namespace TelsaLix.AddonSeeker {
                 string visit_url = (vlink != null) ? vlink : WowInterface;
                 string webcontent;
                 HtmlNode doc = BaseHtmlUntil.GetUrlRootNode(visit_url, out webcontent, "utf-8");
-                if ((doc == null)) {
+                if (doc == null) {
                     return result;
                 }
                 HtmlNodeCollection htmlnodeCategories = doc.SelectNodes("//div[@class='subcats']");
-                if ((htmlnodeCategories == null)) {
+                if (htmlnodeCategories == null) {
                     return result;
                 }
                 foreach (HtmlNode htmlnodeCategory in htmlnodeCategories) {
-                    if ((htmlnodeCategory != null)) {
+                    if (htmlnodeCategory != null) {
                         HtmlNodeCollection nodes = htmlnodeCategory.SelectNodes(".//div[@class='subtitle']");
                         // SelectNodes returns null when no subtitle exists, which throws here and
                         // ends the walk with the entries gathered so far.
@@ -169,34 +168,33 @@ namespace TelsaLix.AddonSeeker {
                             WowInterfaceAddonCategory cate = new WowInterfaceAddonCategory();
                             cate.parent = parent;
                             HtmlNode firstNode = node.SelectSingleNode(".//a");
-                            if ((firstNode != null)) {
+                            if (firstNode != null) {
                                 cate.category = StringFormat.HtmlEntitiesDecode(firstNode.InnerText);
                                 string href = firstNode.GetAttributeValue("href", "");
                                 string child_href = "";
                                 // Absolute links on the site host are cut to their path; relative
                                 // links are kept as given.
-                                if ((href.Length > WowInterfaceBase.Length)) {
+                                if (href.Length > WowInterfaceBase.Length) {
                                     child_href = href.Substring(WowInterfaceBase.Length, (href.Length - WowInterfaceBase.Length));
                                 }
-                                string real_href = ((child_href.Length > 0) ? child_href : href);
+                                string real_href = (child_href.Length > 0) ? child_href : href;
                                 // try to remove the pre /m/downloads which not needed.
                                 cate.href = real_href.Replace("m/downloads/", "");
                                 cate.src = "";
                                 HtmlNode spannode = node.SelectSingleNode(".//span");
-                                if ((spannode != null)) {
+                                if (spannode != null) {
                                     string countstr = spannode.InnerText.Trim();
                                     string[] countarr = countstr.Split(' ');
-                                    if ((countarr.Length > 0)) {
+                                    if (countarr.Length > 0) {
                                         // A category that lists "sub-categories" instead of a
                                         // count is expanded by visiting its own page, and its
                                         // children replace it in the result.
-                                        if ((countstr == "sub-categories")) {
+                                        if (countstr == "sub-categories") {
                                             cate.count = -9999;
                                             // These two hrefs are not expanded and are kept as a
                                             // single entry with count -1.
-                                            if (((cate.href != "cat157.html") 
-                                                        && (cate.href != "cat148.html"))) {
-                                                string visit_url_cate = ("https://www.wowinterface.com/downloads/" + cate.href);
+                                            if (cate.href != "cat157.html" && cate.href != "cat148.html") {
+                                                string visit_url_cate = "https://www.wowinterface.com/downloads/" + cate.href;
                                                 Dictionary<string, AddonCategory> subcates = this.GetCategoryDicInner(visit_url_cate, cate.href);
                                                 foreach (KeyValuePair<string, AddonCategory> subcate in subcates) {
                                                     // Add throws on a duplicate category name, which
@@ -271,31 +269,29 @@ namespace TelsaLix.AddonSeeker {
             string url = "";
             try {
                 if (BaseHtmlUntil.IsNum(cid)) {
-                    url = ("cid=" + cid);
+                    url = "cid=" + cid;
                 }
                 else {
                     return "";
                 }
-                if (((sort_types != null) 
-                            && (sort_types.Count > 0))) {
+                if (sort_types != null && sort_types.Count > 0) {
                     foreach (var type in sort_types) {
-                        if ((url.Length > 0)) {
-                            url = (url + "&");
+                        if (url.Length > 0) {
+                            url = url + "&";
                         }
-                        url = (url 
-                                    + (type.keys + ("=" + type.Value)));
+                        url = url + type.keys + "=" + type.Value;
                     }
                 }
                 else {
                     // Default ordering when no sort is chosen: newest first.
-                    url = (url + "&sb=dec_date&so=desc&pt=f");
+                    url = url + "&sb=dec_date&so=desc&pt=f";
                 }
-                if ((page_num >= 1)) {
-                    url = (url + ("&page=" + page_num.ToString()));
+                if (page_num >= 1) {
+                    url = url + "&page=" + page_num.ToString();
                 }
             }
             catch (Exception e) {
-                ALog.E(("WowInterfaceWebsite:GetFilter" + e.ToString()));
+                ALog.E("WowInterfaceWebsite:GetFilter" + e.ToString());
             }
             return url;
         }
@@ -312,20 +308,19 @@ namespace TelsaLix.AddonSeeker {
             Dictionary<string, AddonObject> result = new Dictionary<string, AddonObject>();
             try {
                 string visit_url = WowInterfaceAddonVisit;
-                visit_url = (visit_url 
-                            + this.GetFilter(cid, sort_types, page_num));
-                ALog.D(("visit_url " + visit_url));
+                visit_url = visit_url + this.GetFilter(cid, sort_types, page_num);
+                ALog.D("visit_url " + visit_url);
                 var page = MiniblinkSyncManager.Get().GetHtmlSyncSafe(visit_url, new AddonPageCheckHtmlImp(), 1);
                 HtmlNode doc = BaseHtmlUntil.GetUrlRootNodeHtml(page.Html);
                 errorInfo = null;
-                if ((doc == null)) {
+                if (doc == null) {
                     return result;
                 }
                 this.ReadAddonPage(doc, ref total_page, result);
                 return result;
             }
             catch (Exception e) {
-                ALog.E(("WowInterfaceWebsite:GetPageList" + e.ToString()));
+                ALog.E("WowInterfaceWebsite:GetPageList" + e.ToString());
             }
             errorInfo = null;
             return result;
@@ -339,55 +334,55 @@ namespace TelsaLix.AddonSeeker {
             // navigation cells.
             total_page = 1;
             HtmlNodeCollection pagenodes = doc.SelectNodes(".//td[@class='vbmenu_control']");
-            if ((pagenodes != null)) {
+            if (pagenodes != null) {
                 foreach (HtmlNode pagenode in pagenodes) {
-                    if ((pagenode.InnerText != null)) {
+                    if (pagenode.InnerText != null) {
                         string[] arrTemp = pagenode.InnerText.Split(' ');
                         foreach (string numstr in arrTemp) {
                             if (BaseHtmlUntil.IsNum(numstr)) {
                                 int num = Convert.ToInt32(numstr);
-                                total_page = ((total_page > num) ? total_page : num);
+                                total_page = (total_page > num) ? total_page : num;
                             }
                         }
                     }
                 }
             }
             HtmlNodeCollection MainNodes = doc.SelectNodes(".//div[@class='file']");
-            if ((MainNodes != null)) {
+            if (MainNodes != null) {
                 foreach (HtmlNode MainNode in MainNodes) {
                     AddonObject addon = new AddonObject();
                     addon.webType = "wi";
                     HtmlNode imagenode = MainNode.SelectSingleNode(".//div[@class='preview']");
-                    if ((imagenode != null)) {
+                    if (imagenode != null) {
                         HtmlNode node = imagenode.SelectSingleNode(".//img");
-                        if ((node != null)) {
+                        if (node != null) {
                             addon.src = StringFormat.HtmlEntitiesDecode(node.GetAttributeValue("src", ""));
-                            addon.src = ("http:" + addon.src);
+                            addon.src = "http:" + addon.src;
                         }
                     }
                     HtmlNode H2node = MainNode.SelectSingleNode(".//h2");
-                    if ((H2node != null)) {
+                    if (H2node != null) {
                         HtmlNode v_node = H2node.SelectSingleNode(".//div");
-                        if ((v_node != null)) {
+                        if (v_node != null) {
                             addon.version = v_node.InnerText;
                         }
                         HtmlNode li = H2node.SelectSingleNode(".//a");
-                        if ((li != null)) {
+                        if (li != null) {
                             addon.webname = StringFormat.HtmlEntitiesDecode(li.GetAttributeValue("href", ""));
                             addon.addonname = StringFormat.HtmlEntitiesDecode(li.InnerText);
                         }
                     }
                     HtmlNode statsnode = MainNode.SelectSingleNode(".//div[@class='stats']");
-                    if ((statsnode != null)) {
+                    if (statsnode != null) {
                         HtmlNode download = statsnode.SelectSingleNode(".//div[@class='downloads']");
-                        if ((download != null)) {
+                        if (download != null) {
                             string[] endArr = download.InnerText.Trim().Split(' ');
-                            if ((endArr.Length > 0)) {
+                            if (endArr.Length > 0) {
                                 addon.downloaded = endArr[0];
                             }
                         }
                         HtmlNode update = statsnode.SelectSingleNode(".//div[@class='updated']");
-                        if ((update != null)) {
+                        if (update != null) {
                             string usefulstr = update.InnerText.Replace("Updated", "").Trim();
                             // A date that cannot be parsed throws and ends the listing,
                             // returning only the entries added before it.
@@ -415,15 +410,13 @@ namespace TelsaLix.AddonSeeker {
         /// </summary>
         private class AddonDetailCheckHtmlImp : AbstractCheckHtml {
             public override CheckHtmlArgs CheckHtml(string html) {
-                if (((html == null) 
-                            || (html.Length < 2))) {
+                if (html == null || html.Length < 2) {
                     return null;
                 }
                 string[] arr = html.Split('\n');
                 // Scans from the end because the marker sits near the bottom of the page.
-                for (int i = (arr.Length - 1); (i >= 0); i--) {
-                    if (((arr[i] != null) 
-                                && arr[i].Contains("<strong>Category Jump"))) {
+                for (int i = arr.Length - 1; i >= 0; i--) {
+                    if (arr[i] != null && arr[i].Contains("<strong>Category Jump")) {
                         return new CheckHtmlArgs {
                             ShouldStop = true};
                     }
@@ -438,15 +431,13 @@ namespace TelsaLix.AddonSeeker {
         /// </summary>
         private class AddonPageCheckHtmlImp : AbstractCheckHtml {
             public override CheckHtmlArgs CheckHtml(string html) {
-                if (((html == null) 
-                            || (html.Length < 2))) {
+                if (html == null || html.Length < 2) {
                     return null;
                 }
                 string[] arr = html.Split('\n');
                 bool find = false;
-                for (int i = (arr.Length - 1); (i >= 0); i--) {
-                    if (((arr[i] != null) 
-                                && arr[i].Contains("<strong>Category Jump"))) {
+                for (int i = arr.Length - 1; i >= 0; i--) {
+                    if (arr[i] != null && arr[i].Contains("<strong>Category Jump")) {
                         find = true;
                         break;
                     }
@@ -454,14 +445,12 @@ namespace TelsaLix.AddonSeeker {
                 if (find) {
                     int i2 = 0;
                     int len = arr.Length;
-                    while ((i2 < len)) {
-                        if (((arr[i2] != null) 
-                                    && (arr[i2].Contains("<h2>") 
-                                    && arr[i2].Contains("php")))) {
+                    while (i2 < len) {
+                        if (arr[i2] != null && arr[i2].Contains("<h2>") && arr[i2].Contains("php")) {
                             return new CheckHtmlArgs {
                                 ShouldStop = true};
                         }
-                        i2 = (i2 + 1);
+                        i2 = i2 + 1;
                     }
                 }
                 return null;
