@@ -20,12 +20,12 @@ namespace TelsaLix.util
                 return true;
 
             long timeVal;
-            if (!(long.TryParse(timeStr, out timeVal)))
+            if (!long.TryParse(timeStr, out timeVal))
                 return true;
 
             // Stored value is seconds; with timeVal 1000 and deltaSecond 60 the entry expires once
             // the current timestamp passes 1060.
-            if (((timeVal + deltaSecond) < Utils.GetTimestampS()))
+            if (timeVal + deltaSecond < Utils.GetTimestampS())
                 return true;
 
             return false;

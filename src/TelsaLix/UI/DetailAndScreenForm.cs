@@ -57,8 +57,7 @@ namespace TelsaLix.UI
             string oldwebname = webname;
             await System.Threading.Tasks.Task.Run(() =>
             {
-                AddonSeeker.
-                IAddonWebsite seeker = AddonSeeker.Outter.Instance.GetSeeker(newwebtype);
+                AddonSeeker.IAddonWebsite seeker = AddonSeeker.Outter.Instance.GetSeeker(newwebtype);
                 if (seeker != null)
                 {
                     addonself = seeker.GetAddonSelf(oldwebname, true, false);
@@ -101,7 +100,7 @@ namespace TelsaLix.UI
 
                         pb.ImageLocation = p;
                         pb.SizeMode = PictureBoxSizeMode.Zoom;
-                        pb.Location = new Point(s + 14, (int)off);
+                        pb.Location = new Point(s + 14, off);
                         PicPanel.Controls.Add(pb);
                         off += 530;
                     }
