@@ -27,7 +27,7 @@ namespace TelsaLix
         private Label label2;
         private CxFlatButton SelectNotBtn;
         private CxFlatButton SelectAllBtn;
-        private CxFlatButton cxFlatButton1;
+        private CxFlatButton DeleteBtn;
         private DataGridViewCheckBoxColumn SelectColumn;
         private DataGridViewTextBoxColumn File;
 
@@ -150,7 +150,7 @@ namespace TelsaLix
             DataGridViewCellStyle fileCellStyle = new DataGridViewCellStyle();
             this.dataGridViewTextBoxColumn1 = new DataGridViewTextBoxColumn();
             this.skinPanel1 = new SkinPanel();
-            this.cxFlatButton1 = new CxFlatButton();
+            this.DeleteBtn = new CxFlatButton();
             this.label2 = new Label();
             this.SelectNotBtn = new CxFlatButton();
             this.SelectAllBtn = new CxFlatButton();
@@ -175,7 +175,7 @@ namespace TelsaLix
             // 
             this.skinPanel1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             this.skinPanel1.BackColor = Color.WhiteSmoke;
-            this.skinPanel1.Controls.Add(this.cxFlatButton1);
+            this.skinPanel1.Controls.Add(this.DeleteBtn);
             this.skinPanel1.Controls.Add(this.label2);
             this.skinPanel1.Controls.Add(this.SelectNotBtn);
             this.skinPanel1.Controls.Add(this.SelectAllBtn);
@@ -190,17 +190,17 @@ namespace TelsaLix
             this.skinPanel1.Size = new Size(798, 516);
             this.skinPanel1.TabIndex = 5;
             // 
-            // cxFlatButton1
+            // DeleteBtn
             // 
-            this.cxFlatButton1.ButtonType = ButtonType.Danger;
-            this.cxFlatButton1.Font = new Font("微软雅黑", 13F, FontStyle.Regular, GraphicsUnit.Pixel);
-            this.cxFlatButton1.Location = new Point(729, 5);
-            this.cxFlatButton1.Name = "cxFlatButton1";
-            this.cxFlatButton1.Size = new Size(63, 28);
-            this.cxFlatButton1.TabIndex = 44;
-            this.cxFlatButton1.Text = "删除";
-            this.cxFlatButton1.TextColor = Color.White;
-            this.cxFlatButton1.Click += new EventHandler(this.DeleteBtn_Click);
+            this.DeleteBtn.ButtonType = ButtonType.Danger;
+            this.DeleteBtn.Font = new Font("微软雅黑", 13F, FontStyle.Regular, GraphicsUnit.Pixel);
+            this.DeleteBtn.Location = new Point(729, 5);
+            this.DeleteBtn.Name = "DeleteBtn";
+            this.DeleteBtn.Size = new Size(63, 28);
+            this.DeleteBtn.TabIndex = 44;
+            this.DeleteBtn.Text = "删除";
+            this.DeleteBtn.TextColor = Color.White;
+            this.DeleteBtn.Click += new EventHandler(this.DeleteBtn_Click);
             // 
             // label2
             // 

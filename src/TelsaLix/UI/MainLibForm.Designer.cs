@@ -761,7 +761,7 @@ namespace TelsaLix.UI
             this.EveryDayPanel.RoundStyle = CCWin.SkinClass.RoundStyle.All;
             this.EveryDayPanel.Size = new System.Drawing.Size(511, 159);
             this.EveryDayPanel.TabIndex = 103;
-            this.EveryDayPanel.Paint += new System.Windows.Forms.PaintEventHandler(this.skinPanel1_Paint);
+            this.EveryDayPanel.Paint += new System.Windows.Forms.PaintEventHandler(this.ContentPanel_Paint);
             // 
             // NextWeakAffixLabel
             // 
@@ -832,7 +832,7 @@ namespace TelsaLix.UI
             this.SmallToolsPanel.RoundStyle = CCWin.SkinClass.RoundStyle.All;
             this.SmallToolsPanel.Size = new System.Drawing.Size(511, 189);
             this.SmallToolsPanel.TabIndex = 102;
-            this.SmallToolsPanel.Paint += new System.Windows.Forms.PaintEventHandler(this.skinPanel1_Paint);
+            this.SmallToolsPanel.Paint += new System.Windows.Forms.PaintEventHandler(this.ContentPanel_Paint);
             this.SmallToolsPanel.Resize += new System.EventHandler(this.SmallToolsPanel_Resize);
 
             // 
@@ -987,7 +987,7 @@ namespace TelsaLix.UI
             this.NormalMicroBtn.TabIndex = 92;
             this.NormalMicroBtn.Text = "常用宏命令";
             this.NormalMicroBtn.TextColor = System.Drawing.Color.White;
-            this.NormalMicroBtn.Click += new System.EventHandler(this.MyMicroBtn_Click);
+            this.NormalMicroBtn.Click += new System.EventHandler(this.NormalMicroBtn_Click);
             // 
             // ClearNoExistWTFBtn
             // 

@@ -490,7 +490,7 @@ namespace TelsaLix.UI
 		{
 			return false;
 		}
-		private void skinPanel1_Paint(object sender, PaintEventArgs e)
+		private void ContentPanel_Paint(object sender, PaintEventArgs e)
 		{
 
 		}
@@ -623,7 +623,7 @@ namespace TelsaLix.UI
 		#endregion
 		#region --微型Button
 
-		private void MyMicroBtn_Click(object sender, EventArgs e)
+		private void NormalMicroBtn_Click(object sender, EventArgs e)
 		{
 			ContextMenuStrip menuStrip = new ContextMenuStrip();
 			var mi1 = new ToolStripMenuItem();
