@@ -48,9 +48,7 @@ namespace BaseInfos
 
             }
 
-            {
-                return INTERFACE_VERSION_TYPE_8_0;
-            }
+            return INTERFACE_VERSION_TYPE_8_0;
 
 		}
 
