@@ -5,10 +5,10 @@ namespace BaseInfos
 	public class COS
 	{
 		/// <summary>
-		/// Maps 0–2 to the short codes that WitchModStr2FullStr accepts; any other index gives
+		/// Maps 0–2 to the short codes that WhichModStr2FullStr accepts; any other index gives
 		/// null.
 		/// </summary>
-		public static string GetWitchMode(int x)
+		public static string GetWhichMode(int x)
 		{
 			switch (x)
 			{
@@ -26,7 +26,7 @@ namespace BaseInfos
 		//weakAuras2
 		//ElvUI
 		//tell me when
-		public static string WitchModStr2FullStr(string x)
+		public static string WhichModStr2FullStr(string x)
 		{
 			// Only the three short codes are recognised, case-sensitively; anything else gives
 			// null.

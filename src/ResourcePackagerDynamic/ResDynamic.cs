@@ -6,7 +6,7 @@ namespace ResourcePackagerDynamic
         /// Add-ons skipped during version checks. Entries are exact web names, so a name added here
         /// must match the mapping spelling.
         /// </summary>
-        public static readonly string[] IMGNORE_WEBNAME_LIST = new[]{
+        public static readonly string[] IGNORE_WEBNAME_LIST = new[]{
             "improved-chaos-bolt-channel-demonfire-sound",
             "warcraft-custom-music",
             "bwonsamdimute",
@@ -28,7 +28,7 @@ namespace ResourcePackagerDynamic
         /// Add-ons skipped by data tests. This is its own list, not built from the version-check
         /// list, so a name to be skipped by both must be added to both.
         /// </summary>
-        public static readonly string[] IMGNORE_DATA_TEST_WEBNAME_LIST = new[]{
+        public static readonly string[] IGNORE_DATA_TEST_WEBNAME_LIST = new[]{
             "improved-chaos-bolt-channel-demonfire-sound",
             "azeroth-adventure-album",
             "warcraft-custom-music",

@@ -27,9 +27,9 @@ namespace TelsaLix.Tests.Lib
         [Fact]
         public void CosAndInterfaceVersionRules()
         {
-            Assert.Equal("weakAuras2", COS.WitchModStr2FullStr(COS.GetWitchMode(0)));
-            Assert.Null(COS.GetWitchMode(3));
-            Assert.Null(COS.WitchModStr2FullStr("wa2"));
+            Assert.Equal("weakAuras2", COS.WhichModStr2FullStr(COS.GetWhichMode(0)));
+            Assert.Null(COS.GetWhichMode(3));
+            Assert.Null(COS.WhichModStr2FullStr("wa2"));
             Assert.Equal("死亡骑士", COS.GetClassByIndex(1));
             Assert.Null(COS.GetClassByIndex(16));
 
