@@ -342,8 +342,8 @@ namespace TelsaLix.AddonSeeker
         /// <param name="url"></param>
         /// <param name="filterGameVersion"></param>
         /// <param name="isRelease"></param>
-        /// <param name="erin"></param>
-        public static List<FileHistory> GetFileListCore(string url, string filterGameVersion, bool isRelease, int page, out string erin)
+        /// <param name="errorInfo"></param>
+        public static List<FileHistory> GetFileListCore(string url, string filterGameVersion, bool isRelease, int page, out string errorInfo)
         {
             // Keeps the unfiltered URL so that the retry below can drop the game-version filter.
             string removeFilterBack = url;
@@ -381,7 +381,7 @@ namespace TelsaLix.AddonSeeker
             }
 
 
-            HtmlNode root = BaseHtmlUntil.GetUrlRootNode(url, out erin, "utf-8");
+            HtmlNode root = BaseHtmlUntil.GetUrlRootNode(url, out errorInfo, "utf-8");
 
             if (root == null)
             {
@@ -398,7 +398,7 @@ namespace TelsaLix.AddonSeeker
                 // The retry passes null, so it cannot repeat this branch.
                 if (file_trs == null && page == 1 && GetGameFilterWow().Equals(filterGameVersion))//如果没有，有可能是只有默认版本
                 {
-                    return GetFileListCore(removeFilterBack, null, isRelease, 1, out erin);
+                    return GetFileListCore(removeFilterBack, null, isRelease, 1, out errorInfo);
                 }
 
                 // If there are still no rows, file_trs is null and enumerating it throws. The
@@ -472,18 +472,18 @@ namespace TelsaLix.AddonSeeker
             {
                 // Sorts the exception into a 404, a timeout or another error by searching its
                 // text (the message for 404, since a stack trace under Mono carries assembly ids
-                // that may hold "404"). The result is reported through erin.
+                // that may hold "404"). The result is reported through errorInfo.
                 if (ex != null && ex.Message.Contains("404"))
                 {
-                    erin = "网址不存在或改名";
+                    errorInfo = "网址不存在或改名";
                 }
                 else if (ex != null && ex.ToString().ToLower().Contains("timeout"))
                 {
-                    erin = "超时";
+                    errorInfo = "超时";
                 }
                 else
                 {
-                    erin = "其他错误";
+                    errorInfo = "其他错误";
                 }
                 ALog.E("BaseCurseHelper::GetFileListCore :" + ex.ToString() + " " + url);
             }

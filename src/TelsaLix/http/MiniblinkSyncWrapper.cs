@@ -18,7 +18,7 @@ namespace TelsaLix.http
         /// Count of lookups that found no idle view and waited. It is guarded by WAIT_LOCK, and a
         /// finished fetch pulses only while it is above zero.
         /// </summary>
-        private static int sIsWaitWb = 0;
+        private static int sWaitWbCount = 0;
         private readonly SpiderViewBase[] mMiniblinkWebViews;
         /// <summary>
         /// Longest wait, in ms, for one page's check callback before the load is stopped and "超时B"
@@ -353,7 +353,7 @@ namespace TelsaLix.http
                         }
                     }
                     if (wb != null) break;
-                    sIsWaitWb++;
+                    sWaitWbCount++;
                     // There are three scans and two waits, so about 90 s at most, before giving
                     // up.
                     if (tryTime == 2)
@@ -437,9 +437,9 @@ namespace TelsaLix.http
             {
                 // Wakes waiters only when some are counted. Each finished fetch takes one off the
                 // count.
-                if (sIsWaitWb > 0)
+                if (sWaitWbCount > 0)
                 {
-                    sIsWaitWb--;
+                    sWaitWbCount--;
                     Monitor.PulseAll(WAIT_LOCK);
                 }
             }
