@@ -526,7 +526,7 @@ namespace TelsaLix.UI
 
 
 
-		private void InitThemeNew(int x, Color acbc, Color mcbc)
+		private void InitThemeNew(int x, Color altCellBack, Color mouseCellBack)
 		{
 			// This must run after LoadTheme, because it reads the ThemeColors values that
 			// LoadTheme sets.
@@ -556,34 +556,34 @@ namespace TelsaLix.UI
 			Color titleBackBegin = System.Drawing.Color.FromArgb(242, 242, 242);
 			Color titleBackEnd = System.Drawing.Color.FromArgb(209, 209, 209);
 
-			LocalAddonGrid.AlternatingCellBackColor = acbc;
-			LocalAddonGrid.MouseCellBackColor = mcbc;
-			LocalAddonGrid.ColumnSelectBackColor = mcbc;
+			LocalAddonGrid.AlternatingCellBackColor = altCellBack;
+			LocalAddonGrid.MouseCellBackColor = mouseCellBack;
+			LocalAddonGrid.ColumnSelectBackColor = mouseCellBack;
 			LocalAddonGrid.TitleBackColorBegin = titleBackBegin;
 			LocalAddonGrid.TitleBackColorEnd = titleBackEnd;
 
-			AuInnerAddonGrid.AlternatingCellBackColor = acbc;
-			AuInnerAddonGrid.MouseCellBackColor = mcbc;
-			AuInnerAddonGrid.ColumnSelectBackColor = mcbc;
+			AuInnerAddonGrid.AlternatingCellBackColor = altCellBack;
+			AuInnerAddonGrid.MouseCellBackColor = mouseCellBack;
+			AuInnerAddonGrid.ColumnSelectBackColor = mouseCellBack;
 			AuInnerAddonGrid.TitleBackColorBegin = titleBackBegin;
 			AuInnerAddonGrid.TitleBackColorEnd = titleBackEnd;
 
-			AuInnerPackGrid.AlternatingCellBackColor = acbc;
-			AuInnerPackGrid.MouseCellBackColor = mcbc;
-			AuInnerPackGrid.ColumnSelectBackColor = mcbc;
+			AuInnerPackGrid.AlternatingCellBackColor = altCellBack;
+			AuInnerPackGrid.MouseCellBackColor = mouseCellBack;
+			AuInnerPackGrid.ColumnSelectBackColor = mouseCellBack;
 			AuInnerPackGrid.TitleBackColorBegin = titleBackBegin;
 			AuInnerPackGrid.TitleBackColorEnd = titleBackEnd;
 
-			AddonGrid.ColumnSelectBackColor = mcbc;
-			AddonGrid.AlternatingCellBackColor = acbc;
-			AddonGrid.MouseCellBackColor = mcbc;
+			AddonGrid.ColumnSelectBackColor = mouseCellBack;
+			AddonGrid.AlternatingCellBackColor = altCellBack;
+			AddonGrid.MouseCellBackColor = mouseCellBack;
 			AddonGrid.TitleBackColorBegin = titleBackBegin;
 			AddonGrid.TitleBackColorEnd = titleBackEnd;
 
 
-			ThirdAddonGrid.ColumnSelectBackColor = mcbc;
-			ThirdAddonGrid.AlternatingCellBackColor = acbc;
-			ThirdAddonGrid.MouseCellBackColor = mcbc;
+			ThirdAddonGrid.ColumnSelectBackColor = mouseCellBack;
+			ThirdAddonGrid.AlternatingCellBackColor = altCellBack;
+			ThirdAddonGrid.MouseCellBackColor = mouseCellBack;
 			ThirdAddonGrid.TitleBackColorBegin = titleBackBegin;
 			ThirdAddonGrid.TitleBackColorEnd = titleBackEnd;
 
@@ -602,10 +602,10 @@ namespace TelsaLix.UI
 			}
 			// When IsNoGridSingleColor is 1, alternate rows are plain white and only the hover
 			// colour follows the theme.
-			var acbc = SystemSetting.IsNoGridSingleColor == 1 ? System.Drawing.Color.White : ResourcePackagerSkin.ResPackageSkinV2.GetThemeColors(colorsnumber).GridAltCellBack;
-			var mcbc = ResourcePackagerSkin.ResPackageSkinV2.GetThemeColors(colorsnumber).GridMouseCellBack;
+			var altCellBack = SystemSetting.IsNoGridSingleColor == 1 ? System.Drawing.Color.White : ResourcePackagerSkin.ResPackageSkinV2.GetThemeColors(colorsnumber).GridAltCellBack;
+			var mouseCellBack = ResourcePackagerSkin.ResPackageSkinV2.GetThemeColors(colorsnumber).GridMouseCellBack;
 
-			InitThemeNew(colorsnumber, acbc, mcbc);
+			InitThemeNew(colorsnumber, altCellBack, mouseCellBack);
 		}
 		private void ThemeToolStripMenuItem_Click(object sender, EventArgs e)
 		{
